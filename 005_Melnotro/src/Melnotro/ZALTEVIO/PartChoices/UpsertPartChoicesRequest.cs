@@ -1,0 +1,10 @@
+using Melnotro.ZALTEVIO.PartCatalogService;
+
+
+namespace Melnotro.ZALTEVIO.PartChoices
+{
+    public sealed class UpsertPartChoicesRequest
+    {
+        public PartChoiceChange[] PartChoiceChanges { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ServiceModel;
+
+namespace VaultService
+{
+    [System.Diagnostics.DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "AddALU_ItemLinksResponse", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public partial class AddALU_ItemLinksResponse
+    {
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)]
+        public ALU_EditResultList MethodResult;
+
+        public AddALU_ItemLinksResponse()
+        {
+        }
+
+        public AddALU_ItemLinksResponse(ALU_EditResultList MethodResult)
+        {
+            this.MethodResult = MethodResult;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ServiceModel;
+
+namespace VaultService
+{
+    [System.Diagnostics.DebuggerStepThrough()]
+    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    [MessageContract(WrapperName = "AddALU_ItemRevisionLinks", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
+    public partial class AddALU_ItemRevisionLinksRequest
+    {
+        [MessageHeader(Namespace = "")]
+        public string APIVersion;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)]
+        public _StringList Options;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 1)]
+        public _ALU_ItemRevisionLinkList Records;
+
+        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 2)]
+        public string SessionHandle;
+
+        public AddALU_ItemRevisionLinksRequest()
+        {
+        }
+
+        public AddALU_ItemRevisionLinksRequest(string APIVersion, _StringList Options, _ALU_ItemRevisionLinkList Records, string SessionHandle)
+        {
+            this.APIVersion = APIVersion;
+            this.Options = Options;
+            this.Records = Records;
+            this.SessionHandle = SessionHandle;
+        }
+    }
+}

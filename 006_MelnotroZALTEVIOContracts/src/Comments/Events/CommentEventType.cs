@@ -1,0 +1,14 @@
+namespace Melnotro.ZALTEVIO.Contracts.Comments.Events
+{
+    /// <summary>
+    /// Kinds of change raised for comments.
+    /// </summary>
+    public enum CommentEventType
+    {
+        Create,
+        Update,
+        Delete,
+        Resolve,
+        Reopen
+    }
+}

@@ -1,0 +1,22 @@
+namespace Melnotro.ZALTEVIO.Contracts.ProjectHistory.DTO.Diff
+{
+    /// <summary>
+    /// The file name does not match the class name.
+    /// </summary>
+    public class GenerateMetadataForDiffRequest
+    {
+        public string SessionID { get; set; }
+
+        public string RepositoryGuid { get; set; }
+
+        public string RepositoryPath { get; set; }
+
+        public string ProjectGuid { get; set; }
+
+        public string ProjectType { get; set; }
+
+        public string Revision { get; set; }
+
+        public string CallbackUrl { get; set; }
+    }
+}

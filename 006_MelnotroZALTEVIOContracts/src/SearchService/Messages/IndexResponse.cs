@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace Melnotro.ZALTEVIO.Contracts.SearchService.Messages
+{
+    [DataContract]
+    public class IndexResponse : ResponseBase
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Melnotro.ZALTEVIO.Contracts.VCS
+{
+    /// <summary>
+    /// Result of a tag operation.
+    /// </summary>
+    public enum TagOperationStatus
+    {
+        OK,
+        TagNotFound,
+        RevisionNotFound,
+        TagNameConflict,
+        Error
+    }
+}
