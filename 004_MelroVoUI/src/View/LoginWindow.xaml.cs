@@ -22,6 +22,8 @@ namespace MelroVo.UI.View
             InitializeComponent();
 
             DataContext = new LoginWindowViewModel(this, controller, loginData);
+            // A PasswordBox can't bind, so its text is handed to the view model on each change.
+            passwordBox.PasswordChanged += (_, _) => ((LoginWindowViewModel)DataContext).Password = passwordBox.Password;
 
             // A zero-size thumb takes no clicks itself; it only tracks drags begun by presses
             // forwarded to it below.

@@ -61,7 +61,13 @@ public class LoginWindowViewModel : BaseViewModel<ILoginController>, ILoginWindo
         InvokeInUiThread(() => OnLogin(loginResult));
     }
 
-    public bool IsReadOnlyUrl { get; set; }
+    // Notifies, since callers set it after the view has already bound it.
+    private bool isReadOnlyUrl;
+    public bool IsReadOnlyUrl
+    {
+        get => isReadOnlyUrl;
+        set => Set(ref isReadOnlyUrl, value);
+    }
     private readonly LoginData loginData;
 
     public string A365Url

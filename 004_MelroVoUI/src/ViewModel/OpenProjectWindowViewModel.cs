@@ -10,7 +10,7 @@ using MelroVo.Contracts.Classes;
 using MelroVo.Contracts.Interfaces;
 using MelroVo.UI.Interfaces;
 using MelroVo.UI.View;
-using Microsoft.WindowsAPICodePack.Dialogs;
+using Microsoft.Win32;
 
 namespace MelroVo.UI.ViewModel;
 
@@ -31,7 +31,11 @@ public class OpenProjectWindowViewModel : BaseViewModel<IOpenProjectController>,
         set => Set(ref selectedProject, value);
     }
 
-    public string SearchText => searchText;
+    public string SearchText
+    {
+        get => searchText;
+        set => SetAndRun(ref searchText, value, ProjectsViewSource.Refresh);
+    }
 
     public OpenProjectWindowViewModel(OpenProjectWindow openProjectWindow, IOpenProjectController controller) : base(openProjectWindow, controller)
     {
@@ -163,13 +167,12 @@ public class OpenProjectWindowViewModel : BaseViewModel<IOpenProjectController>,
 
     private bool GetCustomPath(A365ProjectInfo projectInfo, out string path)
     {
-        using var dialog = new CommonOpenFileDialog("Please select empty directory for project download");
-        dialog.IsFolderPicker = true;
-            
-        if (dialog.ShowDialog(view) == CommonFileDialogResult.Ok)
+        var dialog = new OpenFolderDialog { Title = "Please select empty directory for project download" };
+
+        if (dialog.ShowDialog(view) == true)
         {
             // A subfolder named after the project is always added under the picked folder.
-            path = AddProjectNameToPathCheckExistingOnes(dialog.FileName, projectInfo);
+            path = AddProjectNameToPathCheckExistingOnes(dialog.FolderName, projectInfo);
             return true;
         }
 

@@ -9,6 +9,7 @@ namespace MelroVo.UI.ViewModel {
     using MelroVo.UI.Infrastructure;
     using MelroVo.UI.Interfaces;
     using MelroVo.UI.View;
+    using MessageBox = System.Windows.MessageBox;
 
     public class UploadWindowViewModel : BaseViewModel<IUploadProjectController>,
                                          IUploadProjectWindow
@@ -140,6 +141,8 @@ namespace MelroVo.UI.ViewModel {
                 if (SetAndRun(ref tempValue, value, UploadCommand.RaiseCanExecuteChanged))
                 {
                     projectData.Name = tempValue;
+                    // Raised again once stored, so a name set in code (the suggestion) reaches the view.
+                    RaisePropertyChanged();
                 }
             }
         }

@@ -1,0 +1,6 @@
+namespace MelroVo.UI.Interfaces;
+
+public interface ILoginWindow : IWindow<ILoginController>
+{
+    bool IsReadOnlyUrl { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace MelroVo.UI.Interfaces;
+
+public interface IOpenProjectWindow : IWindow<IOpenProjectController>
+{
+}

@@ -1,0 +1,7 @@
+namespace MelroVo.UI.Interfaces;
+
+public interface IWindow<T> where T : IWindowController
+{
+    bool ShowDialog();
+    void Close(bool isSuccess);
+}
