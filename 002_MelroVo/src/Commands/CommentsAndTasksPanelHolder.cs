@@ -205,6 +205,7 @@ internal class CommentsAndTasksPanelHolder : IDisposable
         switch (args.EventId)
         {
             case "ConnectionChanged":
+            case "SchViewCmdComplete":
                 InvokeInMainThread(Refresh);
                 break;
 

@@ -7,7 +7,7 @@ namespace MelroVo.OrCAD
     {
         public static void WriteLine(string message)
         {
-            MelroVo.Tcl.TclUtils.OutputToTclConsole(message);
+            TclUtils.OutputToTclConsole(message + "\n");
         }
 
         /// <summary>
