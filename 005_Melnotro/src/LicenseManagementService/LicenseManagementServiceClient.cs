@@ -7,21 +7,6 @@ namespace LicenseManagementService {
         
         private readonly System.ServiceModel.ChannelFactory<LicenseManagementService.ILicenseManagementService> channelFactory;
         
-        public LicenseManagementServiceClient() {
-        }
-        
-        public LicenseManagementServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public LicenseManagementServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public LicenseManagementServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public LicenseManagementServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -7,21 +7,6 @@ namespace LicenseManagerService {
 
         private readonly System.ServiceModel.ChannelFactory<ILicenseManagerService> channelFactory;
 
-        public LicenseManagerServiceClient() {
-        }
-
-        public LicenseManagerServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-
-        public LicenseManagerServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public LicenseManagerServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public LicenseManagerServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
