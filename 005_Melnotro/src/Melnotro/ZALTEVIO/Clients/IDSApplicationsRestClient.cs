@@ -43,7 +43,7 @@ public class IDSApplicationsRestClient : Rest.Http.RestHttpClient, IIDSApplicati
     {
         // The PATCH is sent with no body; the GUID in the path alone identifies which application
         // to upgrade.
-        var request = BuildPatchRequestMessage($"/applications/{applicationGuid}", sessionId);
+        var request = BuildPatchRequestMessage($"/applications/{applicationGuid}", sessionId, null);
         await ExecuteHttpCallAsync(request, CancellationToken.None, nameof(UpgradeApplication)).ConfigureAwait(false);
     }
 

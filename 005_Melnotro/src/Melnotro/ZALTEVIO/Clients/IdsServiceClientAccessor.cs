@@ -107,7 +107,7 @@ namespace Melnotro.ZALTEVIO.Clients
 			// gets through.
 			behaviors.AddRange(_additionalEndpointBehaviors.Where(x => !UsedEndpointBehaviorsType.Contains(x.GetType())));
 
-			return Melnotro.ZALTEVIO.Clients.ClientFactory.CreateClient<IDSServiceClient, IIDSService>(_rootUrl, ClientUtils.GetDefaultEndpointBehaviors("IDSClient", behaviors.ToArray()));
+			return Melnotro.ZALTEVIO.ClientFactory.CreateClient<IDSServiceClient, IIDSService>(_rootUrl, ClientUtils.GetDefaultEndpointBehaviors("IDSClient", behaviors.ToArray()));
 		}
 
 	}

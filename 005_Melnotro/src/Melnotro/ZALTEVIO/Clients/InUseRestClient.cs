@@ -2,7 +2,6 @@ using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
-using Melnotro.ZALTEVIO.Clients.RestClient;
 using Melnotro.ZALTEVIO.Contracts.InUseService;
 using Melnotro.Rest.Http;
 using Newtonsoft.Json;

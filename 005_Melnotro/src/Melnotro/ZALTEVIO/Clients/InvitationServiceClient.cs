@@ -50,7 +50,7 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             // Each query value is escaped, and a null one is sent as an empty value instead of
             // throwing.
-            var httpRequestMessage = BuildPostRequestMessage($"/InvitesOverOrgAdmins?accountId={Uri.EscapeDataString(accountId ?? string.Empty)}&inviteType={Uri.EscapeDataString(inviteType ?? string.Empty)}&workspaceTitle={Uri.EscapeDataString(workspaceTitle ?? string.Empty)}", sessionId);
+            var httpRequestMessage = BuildPostRequestMessage($"/InvitesOverOrgAdmins?accountId={Uri.EscapeDataString(accountId ?? string.Empty)}&inviteType={Uri.EscapeDataString(inviteType ?? string.Empty)}&workspaceTitle={Uri.EscapeDataString(workspaceTitle ?? string.Empty)}", sessionId, null);
             await ExecuteHttpCallAsync(httpRequestMessage).ConfigureAwait(false);
         }
 

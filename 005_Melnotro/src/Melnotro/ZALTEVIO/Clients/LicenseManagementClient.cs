@@ -74,7 +74,7 @@ public class LicenseManagementClient : ILicenseManagementClient
     /// The credentials travel in the request body. The result and message are returned as given,
     /// both null if no reply object exists.
     /// </summary>
-    public async Task<(Result_Login LoginResult, string Message)> LoginEVSAsync(string userName, string password)
+    public async Task<(Result_Login Result, string SessionToken)> LoginEVSAsync(string userName, string password)
     {
         var response = await CreateProxyClient().UsingAsync(
             client => client.LoginEVSAsync(new LoginRequest
@@ -98,7 +98,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return response?.Message;
     }
 
-    public async Task<(LIC_LicenseLeaseCertificate[] LicenseLeases, string Message)> GetActiveLeasesForLicenseAsync(string licenseId, string handle)
+    public async Task<(LIC_LicenseLeaseCertificate[] Licenses, string SessionToken)> GetActiveLeasesForLicenseAsync(string licenseId, string handle)
     {
         // The request is built before the proxy, so a constructor failure happens before any
         // connection is made.
@@ -109,7 +109,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.LicenseLeases, response?.Message);
     }
 
-    public async Task<(LIC_GroupLicenseAssignmentExt[] Assignments, string Message)> GetAssignmentsByGroupAsync(string groupId, string handle)
+    public async Task<(LIC_GroupLicenseAssignmentExt[] Licenses, string SessionToken)> GetAssignmentsByGroupAsync(string groupId, string handle)
     {
         var request = new GetAssignmentsByGroupRequest(apiVersion, groupId, handle);
 
@@ -118,7 +118,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.Assignments, response?.Message);
     }
 
-    public async Task<(LIC_PermissionSet[] PermissionSets, string Message)> GetPermissionSetsAsync(string handle)
+    public async Task<(LIC_PermissionSet[] PermissionSets, string SessionToken)> GetPermissionSetsAsync(string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetPermissionSetsAsync(new GetPermissionSetsRequest
@@ -133,14 +133,14 @@ public class LicenseManagementClient : ILicenseManagementClient
     /// LicenseLeases comes back as a dictionary of string to int, while the cloud lookups below
     /// return string to string. Don't swap the two result shapes.
     /// </summary>
-    public async Task<(Dictionary<string, int> LicenseLeases, LIC_License[] Licenses, string Message)> FindLicensesByContactIdAsync(string сontactId, string handle)
+    public async Task<(Dictionary<string, int> LicenseKinds, LIC_License[] Licenses, string SessionToken)> FindLicensesByContactIdAsync(string сontactId, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.FindLicensesByContactIdAsync(new FindLicensesByContactRequest(apiVersion, сontactId, handle)));
         return (response?.LicenseLeases, response?.Licenses, response?.Message);
     }
 
-    public async Task<(Dictionary<string, string> LicenseActivationStatus, LIC_License[] Licenses, string Message)> FindCloudLicensesByContactIdAsync(string cloudUserLogin, string cloudUserPassword, string contactId, string handle)
+    public async Task<(Dictionary<string, string> licenseKinds, LIC_License[] licenses, string sessionToken)> FindCloudLicensesByContactIdAsync(string cloudUserLogin, string cloudUserPassword, string contactId, string handle)
     {
         var request = new FindCloudLicensesByContactRequest(apiVersion, cloudUserLogin, cloudUserPassword, contactId, handle);
 
@@ -149,14 +149,14 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.LicenseActivationStatus, response?.Licenses, response?.Message);
     }
 
-    public async Task<(Dictionary<string, int> LicenseLeases, LIC_License[] Licenses, string Message)> FindLicensesByAccountIdAsync(string contactId, string handle)
+    public async Task<(Dictionary<string, int> LicenseKinds, LIC_License[] Licenses, string SessionToken)> FindLicensesByAccountIdAsync(string contactId, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.FindLicensesByAccountIdAsync(new FindLicensesByAccountRequest(apiVersion, contactId, handle)));
         return (response?.LicenseLeases, response?.Licenses, response?.Message);
     }
 
-    public async Task<(Dictionary<string, string> LicenseActivationStatus, LIC_License[] Licenses, string Message)> FindCloudLicensesByAccountIdAsync(string cloudUserLogin, string cloudUserPassword, string contactId, string handle)
+    public async Task<(Dictionary<string, string> licenseKinds, LIC_License[] licenses, string sessionToken)> FindCloudLicensesByAccountIdAsync(string cloudUserLogin, string cloudUserPassword, string contactId, string handle)
     {
         var request = new FindCloudLicensesByAccountRequest(apiVersion, cloudUserLogin, cloudUserPassword, contactId, handle);
 
@@ -169,7 +169,7 @@ public class LicenseManagementClient : ILicenseManagementClient
     /// The result shape here matches the non-cloud lookups, with an int lease count per key, even
     /// though it takes cloud credentials.
     /// </summary>
-    public async Task<(Dictionary<string, int> LicenseLeases, LIC_License[] Licenses, string Message)> FindCloudLicensesByIdListAsync(string cloudUserLogin, string cloudUserPassword, string[] idList, string handle)
+    public async Task<(Dictionary<string, int> licenseKinds, LIC_License[] licenses, string sessionToken)> FindCloudLicensesByIdListAsync(string cloudUserLogin, string cloudUserPassword, string[] idList, string handle)
     {
         var request = new FindLicensesByIdListRequest(apiVersion, cloudUserLogin, cloudUserPassword, idList, handle);
 
@@ -178,7 +178,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.LicenseLeases, response?.Licenses, response?.Message);
     }
 
-    public async Task<(Dictionary<string, int> LicenseLeases, LIC_License[] Licenses, string Message)> GetGroupAssignmentLicensesAsync(string licenseId, string permissionSetId, string handle)
+    public async Task<(Dictionary<string, int> LicenseKinds, LIC_License[] Licenses, string SessionToken)> GetGroupAssignmentLicensesAsync(string licenseId, string permissionSetId, string handle)
     {
         // The request is filled through property initializers, so the argument order here does not
         // depend on the constructor layout.
@@ -195,7 +195,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.LicenseLeases, response?.Licenses, response?.Message);
     }
 
-    public async Task<(LIC_GroupLicenseAssignmentExt[] LicenseAssignmentList, string Message)> FindLicensesAssignmentByLicenseIdAsync(string licenseId, string handle)
+    public async Task<(LIC_GroupLicenseAssignmentExt[] Licenses, string SessionToken)> FindLicensesAssignmentByLicenseIdAsync(string licenseId, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.FindLicensesAssignmentByLicenseIdAsync(new FindLicensesAssignmentByLicenseIdRequest(apiVersion, licenseId, handle)));
@@ -230,7 +230,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return response?.Message;
     }
 
-    public async Task<(LIC_License License, string Message)> ImportLicenseAsync(string encryptedLicenseLease, string handle)
+    public async Task<(LIC_License License, string SessionToken)> ImportLicenseAsync(string encryptedLicenseLease, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.ImportLicenseAsync(new ImportLicenseRequest(apiVersion, encryptedLicenseLease, handle)));
@@ -247,35 +247,35 @@ public class LicenseManagementClient : ILicenseManagementClient
            client => client.StartAggregationAsync());
     }
 
-    public async Task<(LIC_LicenseKind[] LicenseTypes, string Message)> GetLicenseTypesAsync(string handle)
+    public async Task<(LIC_LicenseKind[] licenseTypes, string sessionToken)> GetLicenseTypesAsync(string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetLicenseTypesAsync(new GetLicenseTypesRequest(apiVersion, handle)));
         return (response?.LicenseTypes, response?.Message);
     }
 
-    public async Task<(LIC_License[] Licenses, string Message)> GetLicensesAsync(string accountGuid, string licenseTypeGuid, string handle)
+    public async Task<(LIC_License[] licenses, string sessionToken)> GetLicensesAsync(string accountGuid, string licenseTypeGuid, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetLicensesAsync(new GetLicensesRequest(apiVersion, accountGuid, licenseTypeGuid, handle)));
         return (response?.Licenses, response?.Message);
     }
 
-    public async Task<(TLeaseCertificateGroup[] LeaseCertificateGroups, string Message)> GetLeaseCertificateGroupsAsync(string accountGuid, string handle)
+    public async Task<(TLeaseCertificateGroup[] leaseCertificateGroups, string sessionToken)> GetLeaseCertificateGroupsAsync(string accountGuid, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetLeaseCertificateGroupsAsync(new GetLeaseCertificateGroupsRequest(apiVersion, accountGuid, handle)));
         return (response?.LeaseCertificateGroups, response?.Message);
     }
 
-    public async Task<(TLicenseUser[] LicenseUsers, string Message)> GetLicenseUsersAsync(string handle)
+    public async Task<(TLicenseUser[] licenseUsers, string sessionToken)> GetLicenseUsersAsync(string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetLicenseUsersAsync(new GetLicenseUsersRequest(apiVersion , handle)));
         return (response?.LicenseUsers, response?.Message);
     }
 
-    public async Task<(AggregatedData[] AggregatedData, int Count, string Message)> GetAggregatedDataAsync(
+    public async Task<(AggregatedData[] aggregatedDatas, int count, string sessionToken)> GetAggregatedDataAsync(
         AggregatedDataRequest aggregatedDataRequest, string handle)
     {
         // The positional order of these request constructors matters: here the null sits third,
@@ -290,7 +290,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.AggregatedData, response?.Count ?? 0, response?.Message);
     }
 
-    public async Task<(int Count, TLeaseCertificatesReport[] LeaseCertificatesReport, string Message)> GetLeaseCertificatesReportAsync(
+    public async Task<(int count, TLeaseCertificatesReport[] aggregatedDatas, string sessionToken)> GetLeaseCertificatesReportAsync(
         AggregatedDataRequest aggregatedDataRequest, string handle)
     {
         var request = new GetLeaseCertificatesReportRequest(apiVersion, aggregatedDataRequest, null, handle);
@@ -303,7 +303,7 @@ public class LicenseManagementClient : ILicenseManagementClient
     }
 
 
-    public async Task<(int Count, LeaseCertificatesRealTime[] LeaseCertificatesRealTime, string Message)> GetLeaseCertificatesRealTimeAsync(
+    public async Task<(int count, LeaseCertificatesRealTime[] leaseCertificates, string sessionToken)> GetLeaseCertificatesRealTimeAsync(
         LeaseCertificatesRealTimeRequest leaseCertificatesRealTimeRequest, string handle)
     {
         // Unlike the report request, the null comes second and the caller's filter third. Swapping
@@ -315,7 +315,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.Count ?? 0, response?.LeaseCertificatesRealTime, response?.Message);
     }
 
-    public async Task<(LIC_License License, string Message)> GetLicenseByIdAsync(string id, string handle)
+    public async Task<(LIC_License license, string sessionToken)> GetLicenseByIdAsync(string id, string handle)
     {
         var response = await CreateProxyClient().UsingAsync(
            client => client.GetLicenseByIdAsync(
@@ -323,7 +323,7 @@ public class LicenseManagementClient : ILicenseManagementClient
         return (response?.License, response?.Message);
     }
 
-    public async Task<(int Count, TimeLog[] TimeLog, string Message)> GetTimeLogAsync(
+    public async Task<(int count, TimeLog[] timeLogs, string sessionToken)> GetTimeLogAsync(
         AggregatedDataRequest reportRequest, string handle)
     {
         // Same layout as the real-time request: null second, then the report filter, then the

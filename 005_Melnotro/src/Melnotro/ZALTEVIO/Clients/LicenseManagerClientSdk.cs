@@ -1,7 +1,7 @@
 using ZALTEVIO.Extensions;
 using Melnotro.ZALTEVIO.Behaviors;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
-using Melnotro.ZALTEVIO.Common.Constants;
+using static Melnotro.ZALTEVIO.Common.Constants;
 using Melnotro.ZALTEVIO.LicenseManager;
 using LicenseManagerService;
 using System;

@@ -13,6 +13,8 @@ using Melnotro.ZALTEVIO.Contracts.SearchService.Messages;
 using Melnotro.Rest.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using RestHttpClient = Melnotro.ZALTEVIO.Clients.RestClient.RestHttpClient;
+using KnownTypesBinder = Melnotro.ZALTEVIO.Clients.RestClient.KnownTypesBinder;
 
 namespace Melnotro.ZALTEVIO.Clients
 {

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using ZALTEVIO.Extensions;
 using Melnotro.ZALTEVIO.Behaviors;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
-using Melnotro.ZALTEVIO.Clients.TasksService;
+using TasksService;
 
 namespace Melnotro.ZALTEVIO.Clients
 {

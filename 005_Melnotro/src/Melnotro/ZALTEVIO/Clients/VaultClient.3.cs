@@ -110,7 +110,7 @@ public partial class VaultClient : MemCachedClient<VaultClient>, IVault, IVaultT
         options = EnsureOptionsAdded(options, VaultRequestOption.SupportOwnerAclType);
         // The IN clause is built by a shared extension on the ItemGUID column name rather than
         // inline as in the GUID overload above.
-        var sqlFilter = itemGuids.GenerateSqlInClause(nameof(VaultItemRevision.ItemGUID));
+        var sqlFilter = itemGuids.GenerateSqlInClause(nameof(ALU_ItemRevision.ItemGUID));
         var revisionList = await GetItemRevisionsAsync(sqlFilter, options);
         return revisionList.ItemRevisionList!;
     }

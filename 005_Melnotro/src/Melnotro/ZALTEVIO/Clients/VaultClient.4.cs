@@ -5,14 +5,9 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using ZALTEVIO.Extensions;
-using ZALTEVIO.ServiceModel;
-using ZALTEVIO.Vault.Base;
-using ZALTEVIO.Vault.Interfaces;
-using ZALTEVIO.Vault.Parameters;
 using ZALTEVIO.Vault.Scripts;
 using ZALTEVIO.Vault.Scripts.Result;
 using Melnotro.ZALTEVIO.Common;
-using Melnotro.ZALTEVIO.Data.File;
 using Melnotro.ZALTEVIO.Data.Vault;
 using Melnotro.ZALTEVIO.Vault;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Net;
 using ZALTEVIO;
-using ZALTEVIO.ReflectiveExternalFunction;
 using ZALTEVIO.Vault.Scripts;
 using ZALTEVIO.Vault.Scripts.Result;
 using Melnotro.ZALTEVIO.Common;
@@ -18,7 +17,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var tagList = new VaultService._ALU_TagList();
             tagList.AddRange(newTags);
             var response = await CreateClient().UsingAsync(c =>
-                c.AddALU_TagsAsync(VaultApiVersion, filter: null, tagList, SessionId));
+                c.AddALU_TagsAsync(VaultApiVersion, Options: null, tagList, SessionId));
             CheckEditResultList(response.MethodResult);
         }
 
@@ -27,7 +26,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var stringGuids = new VaultService._StringList();
             stringGuids.AddRange(tags.Select(d => d.GUID));
             var response = await CreateClient().UsingAsync(c =>
-                c.DeleteALU_TagsAsync(VaultApiVersion, stringGuids, filter: null, SessionId));
+                c.DeleteALU_TagsAsync(VaultApiVersion, stringGuids, Options: null, SessionId));
             CheckEditResultList(response.MethodResult);
         }
 
@@ -36,7 +35,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var tagList = new VaultService._ALU_TagList();
             tagList.AddRange(tags);
             var response = await CreateClient().UsingAsync(c =>
-                c.UpdateALU_TagsAsync(VaultApiVersion, filter: null, tagList, SessionId));
+                c.UpdateALU_TagsAsync(VaultApiVersion, Options: null, tagList, SessionId));
             CheckEditResultList(response.MethodResult);
         }
 
@@ -121,7 +120,7 @@ namespace Melnotro.ZALTEVIO.Clients
                 var sourceGuids = new VaultService._StringList();
                 sourceGuids.AddRange(sourceTagGuids);
                 var response = await CreateClient().UsingAsync(c => c.MergeALU_TagsAsync(
-                    VaultApiVersion, filter: null, SessionId, sourceGuids, targetTagGuid));
+                    VaultApiVersion, Options: null, SessionId, sourceGuids, targetTagGuid));
                 CheckEditResultList(response.MethodResult);
             }
             else
@@ -178,7 +177,7 @@ namespace Melnotro.ZALTEVIO.Clients
         public virtual async Task<VaultService.ALU_BatchDeletionResult> GetLastResultOfBatchDeletionAsync()
         {
             var response = await CreateClient().UsingAsync(c =>
-                c.GetLastResultOfBatchDeletionAsync(VaultApiVersion, filter: new VaultService._StringList(), SessionId))
+                c.GetLastResultOfBatchDeletionAsync(VaultApiVersion, Options: new VaultService._StringList(), SessionId))
                 .ConfigureAwait(false);
 
             CheckResult(response.MethodResult);

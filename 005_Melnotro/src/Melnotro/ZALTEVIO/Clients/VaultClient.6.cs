@@ -1,14 +1,9 @@
 using System.ServiceModel;
 using ZALTEVIO.Extensions;
-using ZALTEVIO.IO;
-using ZALTEVIO.Processors;
 using ZALTEVIO.Vault.Scripts;
 using ZALTEVIO.Vault.Scripts.Result;
-using Melnotro.ZALTEVIO.Communication;
 using Melnotro.ZALTEVIO.Data.Vault;
 using Melnotro.ZALTEVIO.Vault;
-using Melnotro.ZALTEVIO.Helpers;
-using Assertion = Fusion.Assertion;
 using System.Runtime.CompilerServices;
 using System.ServiceModel.Channels;
 using Microsoft.Extensions.Logging;
@@ -184,45 +179,16 @@ public partial class VaultClient : MemCachedClient<VaultClient>, IVault, IVaultT
     /// 'contentTypeGuid' null or empty means all content types, if 'contentTypeGuid' is not null, returns item GUIDs of the specific content type.
     /// 'itemGuids' null or empty means no filter on itemGuids, intersection of 'contentTypeGuid' and 'itemGuids' will be returned, if 'itemGuids' is not null.
     /// </remarks>
-    public async IAsyncEnumerable<List<string>> GetUnusedItemsExtAsync(
+    public IAsyncEnumerable<List<string>> GetUnusedItemsExtAsync(
         string contentTypeGuid = default,
         IEnumerable<string> itemGuids = default,
         int pageSize = 0,
         int offset = 0,
         VaultRequestOptions options = default)
     {
-        // The content type, the item GUIDs and the caller's options all go into one option set
-        // along with the paging values, so the filters combine as an intersection.
-        VaultRequestOptions aluOptions = new(pageSize, offset);
-        string filter = string.Empty;
-        if (!string.IsNullOrWhiteSpace(contentTypeGuid))
-        {
-            aluOptions.Add($"{contentTypeGuid}");
-        }
-        // A null itemGuids adds nothing; an empty sequence also adds nothing, so neither narrows
-        // the result.
-        if (itemGuids != default)
-        {
-            aluOptions.AddRange(itemGuids);
-        }
-        if (options != default)
-        {
-            aluOptions.AddRange(options);
-        }
-
-        bool moreItemsAvailable = default;
-        // Always sends at least one request. A page is yielded even when it is empty, and requests
-        // stop when the service reports no more data.
-        do
-        {
-            var result = await CreateClient()
-                .UsingAsync(c => c.GetUnusedItemsAsync(new GetUnusedItemsRequest(VaultApiVersion, filter, aluOptions, SessionId)));
-
-            CheckResult(result.MethodResult);
-            yield return result.GuidRecords.ToList();
-
-            moreItemsAvailable = result.MethodResult.MoreDataAvailable;
-        } while (moreItemsAvailable);
+        // The content type, item GUIDs, paging values and options travel in fields of their own
+        // in the GetUnusedItems request, which GetUnusedComponentDocumentsAsync sends page by page.
+        return GetUnusedComponentDocumentsAsync(contentTypeGuid, itemGuids, offset, options, pageSize);
     }
     #endregion
     #region Utils

@@ -2,16 +2,8 @@ using System.Text.Json;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using ZALTEVIO.Extensions;
-using Melnotro.ZALTEVIO.Exceptions;
 using Melnotro.ZALTEVIO.Vault;
-using Melnotro.ZALTEVIO.Data.Site;
 using Melnotro.ZALTEVIO.Data.Vault;
-using Melnotro.Core.Diagnostics.Telemetry;
-using Melnotro.Foundation.Xml.Serialization;
-using Melnotro.Sdk.Ids;
-using Melnotro.ZALTEVIO.Vault.Internal;
-using CacheEntryOptions = Melnotro.ZALTEVIO.Vault.CacheEntryOptions;
-using VaultApiVersion = Melnotro.ZALTEVIO.Vault.Internal.VaultApiVersion;
 using VaultRequestOptions = Melnotro.ZALTEVIO.Vault.VaultRequestOptions;
 
 namespace Melnotro.ZALTEVIO.Clients
@@ -40,7 +32,7 @@ namespace Melnotro.ZALTEVIO.Clients
             } while (true);
         }
         
-        private async Task AssignItemTagsOverMemberTags(string itemTagsFilter, string newTagGuid)
+        private async Task SetNewTagGuidForItemTagsAsync(string itemTagsFilter, string newTagGuid)
         {
             var itemTagsList = new List<VaultService._ALU_ItemTagList>();
             var offset = 0;

@@ -35,7 +35,7 @@ namespace Melnotro.ZALTEVIO.GeoData
                 if (geoIpInfo.IsAmericaRegion())
                 {
                     // Since location for US is not clear, we approx location based on logitude. Here -95 is center on x axes for US.
-                    if (geoIpInfo.Longitude > -95) return (int)WorkspaceLocation.UsWest;
+                    if (geoIpInfo.Longitude < -95) return (int)WorkspaceLocation.UsWest;
 
                     return (int)WorkspaceLocation.UsEast;
                 }
@@ -101,10 +101,10 @@ namespace Melnotro.ZALTEVIO.GeoData
                     return oldValue;
                 }
 
-                // Parsing uses the current culture, so a comma-decimal culture can misread "12.5"
-                // and keep the old value.
                 if (float.TryParse(
                        newValue,
+                       System.Globalization.NumberStyles.Float,
+                       System.Globalization.CultureInfo.InvariantCulture,
                        out float result))
                 {
                     return result;

@@ -1,5 +1,3 @@
-using BusinessModels.Notifications;
-
 namespace Melnotro.ZALTEVIO.Notifications
 {
     /// <summary>

@@ -73,7 +73,7 @@ namespace Melnotro.ZALTEVIO.Notifications
             var enumEventTypeCommon = Enum.GetValues(typeof (EventTypeCommon));
             foreach (EventTypeCommon eventType in enumEventTypeCommon)
             {
-                if ((eventType.GetParent() != EventTypeCommon.None) && (eventType.GetParent().GetGuid() == p.GetGuid()))
+                if ((eventType.GetParent() != EventTypeCommon.Root) && (eventType.GetParent().GetGuid() == p.GetGuid()))
                 {
                     result.Add(eventType);
                 }

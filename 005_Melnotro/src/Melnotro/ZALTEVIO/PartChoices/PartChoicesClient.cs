@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
-using Melnotro.ZALTEVIO.PartCatalogService;
+using PartCatalogService;
 using Melnotro.ZALTEVIO.Clients.RestClient;
 using Newtonsoft.Json.Linq;
 

@@ -1,4 +1,4 @@
-using Melnotro.ZALTEVIO.PartCatalogService;
+using PartCatalogService;
 
 
 namespace Melnotro.ZALTEVIO.PartChoices

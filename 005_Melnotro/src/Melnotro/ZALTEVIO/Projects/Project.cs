@@ -1,5 +1,5 @@
 using System.Linq;
-using Melnotro.ZALTEVIO.ProjectsService;
+using ProjectsService;
 
 namespace Melnotro.ZALTEVIO.Projects
 {
@@ -151,7 +151,7 @@ namespace Melnotro.ZALTEVIO.Projects
             // is null, and the first match wins.
             return item.Parameters?.FirstOrDefault(r =>
                         r.PARAMETERNAME == "ProjectPreviewItemRevisionGuid" &&
-                        r.PARAMETERSOURCE == (int)ProjectParameterSource.SYSTEM_GENERATED_VALUE)?.PARAMETERVALUE;
+                        r.PARAMETERSOURCE == (int)ProjectParameterSource.AutoInternal)?.PARAMETERVALUE;
         }
   }
 }

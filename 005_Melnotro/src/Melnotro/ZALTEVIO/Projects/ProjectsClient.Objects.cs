@@ -1,4 +1,4 @@
-using Melnotro.ZALTEVIO.ProjectsService;
+using ProjectsService;
 
 namespace Melnotro.ZALTEVIO.Projects
 {

@@ -22,6 +22,10 @@ namespace Melnotro.ZALTEVIO.Search
         TPrevious End { get; }
     }
 
+    public interface IBlockConditionBuilder<TPrevious> : IBlockConditionBuilderBase<TPrevious, IBlockConditionBuilder<TPrevious>>
+    {
+    }
+
     public interface IMatchBuilder<TBuilder>
     {
         TBuilder MatchStrict(string field, string value);

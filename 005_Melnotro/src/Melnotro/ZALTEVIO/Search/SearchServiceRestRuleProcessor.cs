@@ -28,9 +28,9 @@ namespace Melnotro.ZALTEVIO.Search
             };
         }
 
-        protected override DtoSearchConditionOccur Must => DtoSearchConditionOccur.Must;
-        protected override DtoSearchConditionOccur MustNot => DtoSearchConditionOccur.MustNot;
-        protected override DtoSearchConditionOccur Should => DtoSearchConditionOccur.Should;
+        protected override DtoSearchConditionOccur Must => DtoSearchConditionOccur.MUST;
+        protected override DtoSearchConditionOccur MustNot => DtoSearchConditionOccur.MUST_NOT;
+        protected override DtoSearchConditionOccur Should => DtoSearchConditionOccur.SHOULD;
 
         protected override DtoSearchCondition CreateStrict(string field, string value)
         {
@@ -73,7 +73,7 @@ namespace Melnotro.ZALTEVIO.Search
             return new DtoSearchConditionRangeQuery
             {
                 Field = field,
-                FieldType = DtoFieldType.Number,
+                FieldType = DtoFieldType.DoubleType,
                 MinInclusive = true,
                 MaxInclusive = true,
                 Min = min,

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Melnotro.ZALTEVIO.Search;
-using Melnotro.ZALTEVIO.VaultService;
+using VaultService;
 
 namespace Melnotro.ZALTEVIO.Search
 {

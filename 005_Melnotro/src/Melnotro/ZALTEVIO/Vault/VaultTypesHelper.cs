@@ -1,5 +1,4 @@
 using Melnotro.ZALTEVIO.Data.Vault;
-using Melnotro.ZALTEVIO.Sdk.DxpAppServer.VaultServiceProxy;
 using System.Text;
 
 namespace Melnotro.ZALTEVIO.Vault;
@@ -43,7 +42,7 @@ public static class VaultTypesHelper
         var stringOptions = new VaultService._StringList();
         foreach (var op in enumOptions)
         {
-            stringOptions.Add(op.ToDescriptionString());
+            stringOptions.Add(ToDescriptionString(op));
         }
         return stringOptions;
     }

@@ -254,7 +254,7 @@ namespace ZALTEVIO.Vault.Scripts
             {
                 // Child names are collected first; one group is created per child, and each group
                 // reads its own content from the shared reader.
-                List<string> retval = reader.ReadChildElementNames();
+                var retval = reader.ReadChildElementNames();
 
                 foreach (var nodeName in retval)
                 {

@@ -3,11 +3,6 @@ using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Data.IDS;
 using Melnotro.ZALTEVIO.CurrentContext;
 using Melnotro.ZALTEVIO.SessionManagement.Caching;
-using Melnotro.Core.Diagnostics.Telemetry.Services;
-using Melnotro.Foundation;
-using Melnotro.Sdk.Ids.Contracts.Models.Configs;
-using Melnotro.Sdk.Ids.Infrastructure.StaticWrappers;
-using Melnotro.Sdk.Ids.Services.Repositories;
 
 namespace Melnotro.ZALTEVIO.Clients.Ids;
 

@@ -107,10 +107,10 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
             }
             IDSService.IDS_LoginResult loginResult;
             string secureSessionId;
-            // Normal sessions use the plain login call and never get a secure session id; every
+            // Generic sessions use the plain login call and never get a secure session id; every
             // other session type goes through a SecureLoginRequest whose response carries
             // SecureSessionId.
-            if (sessionType == IDSService.SessionType.Normal)
+            if (sessionType == IDSService.SessionType.Generic)
             {
                 var response = await idsServiceAccessor.InvokeAsync(c => c.LoginAsync(ApiVersion, userName, password, secureLogin, loginOptions));
                 loginResult = response?.LoginResult;
@@ -159,7 +159,7 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
             }
             IDSService.IDS_LoginResult loginResult;
             string secureSessionId;
-            if (sessionType == IDSService.SessionType.Normal)
+            if (sessionType == IDSService.SessionType.Generic)
             {
                 loginResult = idsServiceAccessor.Invoke(c => c.Login(ApiVersion, userName, password, secureLogin, loginOptions));
                 secureSessionId = null;
@@ -194,9 +194,9 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
         {
             IDSService.IDS_LoginResult loginResult;
             string secureSessionId;
-            // Same split as password login: only non-Normal session types yield a secure session
+            // Same split as password login: only non-Generic session types yield a secure session
             // id.
-            if (sessionType == IDSService.SessionType.Normal)
+            if (sessionType == IDSService.SessionType.Generic)
             {
                 var response = await idsServiceAccessor.InvokeAsync(c => c.LoginOnBehalfAsync(ApiVersion, sessionId, userGuid, identityAddr, loginOptions));
                 loginResult = response?.LoginResult;
@@ -238,7 +238,7 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
             IDSService.IDS_LocalLoginResult localLoginResult;
             IDSService.IDS_ExternalLoginResult externalLoginResult;
             string secureSessionId;
-            if (sessionType == IDSService.SessionType.Normal)
+            if (sessionType == IDSService.SessionType.Generic)
             {
                 var response = await idsServiceAccessor.InvokeAsync(c => c.ExternalLoginAsync(ApiVersion, provider.ToIdsContract(), accessToken, loginOptions, autoActivateWithPassword));
                 localLoginResult = response.Response.LocalLoginResult;

@@ -142,7 +142,7 @@ namespace Melnotro.ZALTEVIO.Clients.Interfaces
         /// <summary>
         /// Offset-based paging; QueryGroupDetailsAsync replaces it.
         /// </summary>
-        [System.Obsolete("Use IIdsGroupDataProvider.QueryGroupDetailsAsync instead")]
+        [global::System.Obsolete("Use IIdsGroupDataProvider.QueryGroupDetailsAsync instead")]
         Task<PaginationResultOfGroups> GetGroupsAsync(string filter, string orderBy, int pageSize, int offset, bool fillUsers = true); 
     }
 
@@ -232,7 +232,7 @@ namespace Melnotro.ZALTEVIO.Clients.Interfaces
         /// <summary>
         /// Offset-based paging; QueryUsersDetailsAsync replaces it.
         /// </summary>
-        [System.Obsolete("Use IIdsUserDataProvider.QueryUsersDetailsAsync instead")]
+        [global::System.Obsolete("Use IIdsUserDataProvider.QueryUsersDetailsAsync instead")]
         Task<PaginationResultOfUsers> GetUsersAsync(string filter, string orderBy, int pageSize, int offset); 
     }
 

@@ -18,7 +18,7 @@ namespace Melnotro.ZALTEVIO.Clients.Interfaces
         Task RemoveNtfMessage(string sessionId, string messageGuid);
         Task RemoveNtfMessages(string sessionId, List<string> messageGuids);
         Task<BlockedEmailsPage> GetBlockedEmails(string sessionId, int minId, int pageSize);
-        Task<List<DelayedEmail>> GetDelayedEmails(string sessionId, System.DateTime? modifiedSince = null);
+        Task<List<DelayedEmail>> GetDelayedEmails(string sessionId, global::System.DateTime? modifiedSince = null);
         Task SendEmail(string sessionId, SendEmailRequest sendEmailRequest, IEnumerable<EmailAttachment> inputFiles);
         /// <summary>
         /// The only member here without a session id.

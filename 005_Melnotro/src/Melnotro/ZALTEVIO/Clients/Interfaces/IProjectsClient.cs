@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Projects;
 using ProjectsService;
+using ProjectDeleteMode = Melnotro.ZALTEVIO.Projects.ProjectDeleteMode;
+using ProjectType = Melnotro.ZALTEVIO.Projects.ProjectType;
 
 namespace Melnotro.ZALTEVIO.Clients.Interfaces
 {

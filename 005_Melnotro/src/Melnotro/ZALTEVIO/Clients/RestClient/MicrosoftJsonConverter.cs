@@ -7,7 +7,7 @@ namespace Melnotro.ZALTEVIO.Clients.RestClient
     /// Reads and writes DateTime values in the Microsoft "\/Date(ticks)\/" JSON format, using its
     /// own serializer.
     /// </summary>
-    [Obsolete("Use Melnotro.Rest.Http.MicrosoftJsonConverter instead.")]
+    [Obsolete("Use Melnotro.Rest.Http.MicrosoftDateTimeConverter instead.")]
     public class MicrosoftJsonConverter : JsonConverter
     {
         private readonly JsonSerializer _customSerializer;

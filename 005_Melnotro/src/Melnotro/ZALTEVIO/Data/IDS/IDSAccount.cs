@@ -1,4 +1,3 @@
-using Melnotro.ZALTEVIO.Utility;
 using IDSService;
 
 #nullable enable

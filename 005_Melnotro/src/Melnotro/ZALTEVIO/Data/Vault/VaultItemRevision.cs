@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Melnotro.ZALTEVIO.Common;
-using VaultService = ZALTEVIO.Vault.VaultService;
 
 namespace Melnotro.ZALTEVIO.Data.Vault
 {

@@ -1,5 +1,4 @@
 using System;
-using VaultService = ZALTEVIO.Vault.VaultService;
 
 namespace Melnotro.ZALTEVIO.Data.Vault
 {

@@ -1,5 +1,5 @@
 using System;
-using Melnotro.ZALTEVIO.VaultService;
+using VaultService;
 
 namespace Melnotro.ZALTEVIO.Data.Vault;
 

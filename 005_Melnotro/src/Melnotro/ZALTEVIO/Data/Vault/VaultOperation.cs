@@ -1,4 +1,4 @@
-using Melnotro.ZALTEVIO.VaultService;
+using VaultService;
 using System.Linq;
 using Melnotro.ZALTEVIO.Vault;
 

@@ -1,4 +1,4 @@
-using Melnotro.ZALTEVIO.VaultService;
+using VaultService;
 
 namespace Melnotro.ZALTEVIO.Data.Vault;
 

@@ -25,8 +25,8 @@ namespace Melnotro.ZALTEVIO.SessionManagement.Caching
             // A blank code name gives a fault with the default code rather than an empty
             // FaultCode, which would throw.
             FaultException newException = string.IsNullOrWhiteSpace(originalException.ErrorCodeName) ?
-                   new FaultException(faultReason) :
-                   new FaultException(faultReason, new FaultCode(originalException.ErrorCodeName));
+                   new FaultException(originalException.Message) :
+                   new FaultException(faultReason, new FaultCode(originalException.ErrorCodeName), null);
 
             if (originalException.Data != null)
             {

@@ -1,5 +1,5 @@
 using System;
-using Melnotro.ZALTEVIO.Common.Constants;
+using static Melnotro.ZALTEVIO.Common.Constants;
 
 namespace Melnotro.ZALTEVIO.SessionManagement.Helpers
 {

@@ -145,14 +145,14 @@ namespace ZALTEVIO.Vault.Scripts.Common
 
             if (reader.ReadToFollowing("Commands"))
             {
-                List<string> retval = reader.ReadChildElementNames();
+                var retval = reader.ReadChildElementNames();
 
                 foreach (var nodeName in retval)
                 {
-                    // Command types are resolved by prefixing the element name with a fixed
-                    // namespace and looking it up in this assembly. Names that don't resolve are
-                    // skipped, and their content is not read here.
-                    ScriptCommandBase cmdInstance = (ScriptCommandBase)Assembly.GetExecutingAssembly().CreateInstance("Melnotro.Sdk.DxpAppServer." + nodeName);
+                    // Command types are resolved by their class name (the element name) in this
+                    // assembly. Names that don't resolve are skipped, and their content is not read here.
+                    var cmdType = Assembly.GetExecutingAssembly().GetTypes().FirstOrDefault(t => t.Name == nodeName && typeof(ScriptCommandBase).IsAssignableFrom(t));
+                    ScriptCommandBase cmdInstance = cmdType == null ? null : (ScriptCommandBase)Activator.CreateInstance(cmdType, true);
                     if (cmdInstance != null)
                     {
                         this.AddCommand(cmdInstance);

@@ -1,5 +1,4 @@
 using ZALTEVIO.Extensions;
-using Melnotro.ZALTEVIO.Sdk.DxpAppServer.VaultServiceProxy;
 using System.Collections.ObjectModel;
 using System.Xml;
 using System.Xml.Serialization;
@@ -62,7 +61,7 @@ public class ScriptCommandCommon : ScriptCommandBase
             {
                 // The type is chosen by element name. Names that do not resolve to a type in this
                 // assembly are skipped.
-                var obj = (VaultService.ALU_Object?)Assembly.GetExecutingAssembly().CreateInstance("Melnotro.Sdk.DxpAppServer.VaultServiceProxy." + element);
+                var obj = (VaultService.ALU_Object?)Assembly.GetExecutingAssembly().CreateInstance("VaultService." + element);
                 if (obj != null)
                 {
                     var xmlSer = new XmlSerializer(obj.GetType());

@@ -1,7 +1,6 @@
 using ZALTEVIO;
 using ZALTEVIO.Extensions;
 using Melnotro.ZALTEVIO.Data.Vault;
-using Melnotro.ZALTEVIO.Sdk.DxpAppServer.VaultServiceProxy;
 using Melnotro.ZALTEVIO.Vault.Scripts.Common.Certification;
 using System.Xml;
 using System.Xml.Schema;

@@ -1,4 +1,3 @@
-using Melnotro.ZALTEVIO.Sdk.DxpAppServer.VaultServiceProxy;
 using Melnotro.ZALTEVIO.Vault.Scripts.Attributes;
 
 namespace Melnotro.ZALTEVIO.Vault.Scripts.Commands.Add;

@@ -1,5 +1,4 @@
 using Melnotro.ZALTEVIO.Vault.Scripts.Attributes;
-using Melnotro.ZALTEVIO.Sdk.DxpAppServer.VaultServiceProxy;
 using ZALTEVIO.Vault.Scripts.Commands;
 
 namespace Melnotro.ZALTEVIO.Vault.Scripts.Commands.Delete;
