@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -24,7 +25,8 @@ namespace Melnotro.Rest.Http
 
         public HttpRequestMessage BuildHttpRequestMessage(HttpMethod method, string endpoint, JContainer body = null)
         {
-            var message = new HttpRequestMessage(method, UrlHelper.Combine(versionedUrl, endpoint));
+            // Absolute endpoints (another host) are sent as they are.
+            var message = new HttpRequestMessage(method, Uri.IsWellFormedUriString(endpoint, UriKind.Absolute) ? endpoint : UrlHelper.Combine(versionedUrl, endpoint));
 
             if (body != null)
                 message.Content = new StringContent(body.ToString(Formatting.None), Encoding.UTF8, "application/json");
