@@ -97,6 +97,7 @@ namespace MelroVo
     /// COM-visible factory; AutoDispatch exposes CreateInterface through IDispatch late binding.
     /// </summary>
     [ComVisible(true)]
+    [Guid("8D3A6F51-2C4B-4B7E-9E0A-71F5C3D2B8A4")]
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
     public class Factory
     {
