@@ -120,14 +120,14 @@ namespace Melnotro.Tests.Ids
         }
 
         [Fact]
-        public async Task SignIn_WithAWrongPassword_ThrowsTheTypedException()
+        public async Task SignIn_WithAWrongPassword_ThrowsTheServiceFault()
         {
             var actions = new List<string>();
             using var server = Ids(actions, _ => Fault("InvalidCredentials", "Invalid user name or password."));
 
-            var error = await Assert.ThrowsAsync<IDSClientInvalidCredentialsException>(() => Client(server).LoginAsync("alice", "wrong", null, false));
+            var error = await Assert.ThrowsAsync<FaultException>(() => Client(server).LoginAsync("alice", "wrong", null, false));
 
-            Assert.Equal("Invalid user name or password.", error.Message);
+            Assert.Equal(("InvalidCredentials", "Invalid user name or password."), (error.Code.Name, error.Message));
         }
 
         [Fact]

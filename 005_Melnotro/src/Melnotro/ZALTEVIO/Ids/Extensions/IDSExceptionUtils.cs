@@ -36,7 +36,7 @@ internal static class IDSExceptionUtils
 
     private static FaultException ToTypedException(FaultException ex)
     {
-        if (ex is IDSClientInvalidSessionException or IDSClientAccessDeniedIpControlException or IDSClientInvalidCredentialsException)
+        if (ex is IDSClientInvalidSessionException or IDSClientAccessDeniedIpControlException)
         {
             return null;
         }
@@ -45,11 +45,6 @@ internal static class IDSExceptionUtils
         if (code == Ids.UserLoginRequired || code == Ids.SessionIdNotFound)
         {
             return new IDSClientInvalidSessionException(ex.Message, ex.Action);
-        }
-
-        if (code == Ids.InvalidCredentials)
-        {
-            return new IDSClientInvalidCredentialsException(ex.Message);
         }
 
         return code == Ids.AccessDeniedIpControl ? new IDSClientAccessDeniedIpControlException() : null;
