@@ -22,7 +22,9 @@ namespace MelroVo.UI.View
             InitializeComponent();
 
             DataContext = new LoginWindowViewModel(this, controller, loginData);
-            // A PasswordBox can't bind, so its text is handed to the view model on each change.
+            // A PasswordBox can't bind: it starts with the given password, and its text is handed
+            // to the view model on each change.
+            passwordBox.Password = loginData.Password;
             passwordBox.PasswordChanged += (_, _) => ((LoginWindowViewModel)DataContext).Password = passwordBox.Password;
 
             // A zero-size thumb takes no clicks itself; it only tracks drags begun by presses
