@@ -238,6 +238,7 @@ namespace Melnotro.Rest.Http
             await (await httpContent.ReadAsStreamAsync().ConfigureAwait(false))
                 .CopyToAsync(stream, DefaultCopyBufferSize, cancellationToken)
                 .ConfigureAwait(false);
+            stream.Position = 0;
 
             // The result is null unless T is MemoryStream or one of its base types.
             return stream as T;

@@ -6,21 +6,6 @@ namespace LicenseManagerService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class LicenseManagerRoutingServiceClient : System.ServiceModel.ClientBase<LicenseManagerService.ILicenseManagerRoutingService>, LicenseManagerService.ILicenseManagerRoutingService {
-        public LicenseManagerRoutingServiceClient() {
-        }
-        
-        public LicenseManagerRoutingServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public LicenseManagerRoutingServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public LicenseManagerRoutingServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public LicenseManagerRoutingServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -27,7 +27,7 @@ namespace LicenseManagerService {
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="Result_ContactDetails", Namespace="http://tempuri.org/")]
     public partial class Result_ContactDetails : PRT_Result { }
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="Result_Login", Namespace="http://tempuri.org/")]
-    public partial class Result_Login : PRT_Result { }
+    public partial class Result_Login : PRT_Result { [DataMember(IsRequired=true)] public string SessionHandle { get; set; } }
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="Result_GetLIC_LicenseGeographicScopes", Namespace="http://tempuri.org/")]
     public partial class Result_GetLIC_LicenseGeographicScopes : PRT_Result { }
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0"), DataContract(Name="Result_GetLIC_LicenseKinds", Namespace="http://tempuri.org/")]

@@ -37,6 +37,7 @@ namespace Melnotro.Tests.RestHttp
                 var message = BuildMultipartFormDataMessage("upload", sessionId, HttpMethod.Post, files, new Dictionary<string, string> { ["note"] = "n1" });
                 return ExecuteHttpCallAsync<Item>(message);
             }
+            public Task<Stream> Download() => ExecuteHttpCallAsync<Stream>(BuildGetRequestMessage("file"));
             public Task Slow(TimeSpan timeout) => ExecuteHttpCallAsync(BuildGetRequestMessage("slow").SetTimeout(timeout));
         }
 
@@ -51,6 +52,7 @@ namespace Melnotro.Tests.RestHttp
                     "/v1.0/items/1" => (200, "application/json", JsonConvert.SerializeObject(new Item { Name = auth + "|" + request.Url.Query, Count = 1 })),
                     "/v1.0/items" => (200, "application/json", JsonConvert.SerializeObject(new Item { Name = auth + "|" + JObject.Parse(body)["Name"], Count = 2 })),
                     "/v1.0/upload" => (200, "application/json", JsonConvert.SerializeObject(new Item { Name = request.ContentType.Split(';')[0] + "|" + body.Contains("filename=a.txt") + "|" + body.Contains("hello") + "|" + body.Contains("n1") })),
+                    "/v1.0/file" => (200, "application/octet-stream", "bytes"),
                     "/v1.0/problem" => (400, "application/problem+json", "{\"type\":\"Client.Invalid\",\"title\":\"Bad\",\"detail\":\"Name is taken\"}"),
                     _ => (404, "application/json", "{\"Message\":\"No such item\",\"FaultCode\":\"Client.NotFound\"}")
                 };
@@ -60,6 +62,8 @@ namespace Melnotro.Tests.RestHttp
             Assert.Equal("AFSSessionID s1|?q=a+b", (await client.GetItem("s1")).Name);
             Assert.Equal("AFSSessionID s2|box", (await client.AddItem(new Item { Name = "box" }, "s2")).Name);
             Assert.Equal("multipart/form-data|True|True|True", (await client.Upload("s3", "hello")).Name);
+            using (var reader = new StreamReader(await client.Download()))
+                Assert.Equal("bytes", reader.ReadToEnd());
 
             var fault = await Assert.ThrowsAsync<FaultException<DtoServiceException>>(() => new NotFoundClient(server.Url).Call());
             Assert.Equal("No such item", fault.Message);

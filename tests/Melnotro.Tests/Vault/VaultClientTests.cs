@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Linq.Expressions;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Clients;
 using Melnotro.ZALTEVIO.Data.Vault;
@@ -96,6 +98,50 @@ namespace Melnotro.Tests.Vault
             Assert.False(result.IsSucceeded(out var message));
             Assert.Equal("AddALU_Folders: exists", message);
             Assert.False(Directory.Exists(script.BaseDataPath));
+            received.Dispose();
+            Assert.True(File.Exists(received.CommandsXmlFilePath));
+        }
+
+        [Fact]
+        public async Task TagsAreGatheredOverAllPagesOfTheReplyCursor()
+        {
+            using var server = new TestHttpServer((request, body) =>
+            {
+                var page = body.Contains(">c2<") ? 2 : body.Contains(">c3<") ? 3 : 1;
+                return (200, "text/xml; charset=utf-8", Soap("<GetALU_TagsResponse xmlns=\"http://tempuri.org/\"><Records><item><GUID>T" + page +
+                    "</GUID><SubTags /></item></Records><MethodResult><Success>true</Success><MoreDataAvailable>" + (page < 3 ? "true" : "false") +
+                    "</MoreDataAvailable><OutputCursor>c" + (page + 1) + "</OutputCursor></MethodResult></GetALU_TagsResponse>"));
+            });
+            var client = new VaultClient(server.Url);
+            client.Login("s1");
+
+            var tags = await client.GetTagsAsync();
+
+            Assert.Equal(new[] { "T1", "T2", "T3" }, tags.Select(t => t.GUID));
+        }
+
+        [Fact]
+        public async Task CachedAsyncCallIsServedFromTheCacheOnceItSucceeds()
+        {
+            var calls = 0;
+            using var server = new TestHttpServer((request, body) =>
+            {
+                if (request.Headers["SOAPAction"] == "\"GetALU_VaultRecord\"")
+                    return (200, "text/xml; charset=utf-8", Soap("<GetALU_VaultRecordResponse xmlns=\"http://tempuri.org/\"><Vault><GUID>V1</GUID></Vault><MethodResult><Success>true</Success></MethodResult></GetALU_VaultRecordResponse>"));
+                var ok = ++calls > 1;
+                return (200, "text/xml; charset=utf-8", Soap("<GetALU_FoldersResponse xmlns=\"http://tempuri.org/\"><Records /><MethodResult><Success>" + (ok ? "true" : "false") +
+                    "</Success></MethodResult></GetALU_FoldersResponse>"));
+            });
+            var vault = new VaultClient(server.Url, () => "s1");
+            Expression<Func<VaultClient, Task<VaultFolderList>>> call = c => c.GetFoldersByIdsAsync(new List<string> { "F1" });
+
+            await Assert.ThrowsAsync<ApplicationException>(() => vault.ExecuteWithMemCache(call));
+            var first = await vault.ExecuteWithMemCache(call);
+            Assert.True(SpinWait.SpinUntil(() => vault.GetFromMemCache(call.ToString()) != null, 5000));
+            var second = await vault.ExecuteWithMemCache(call);
+
+            Assert.Same(first, second);
+            Assert.Equal(2, calls);
         }
 
         [Fact]

@@ -66,25 +66,23 @@ namespace Melnotro.ZALTEVIO.Clients
             // A null result throws here, before anything is cached.
             var objOrTaskType = objOrTask.GetType();
 
-            // если тип возвращаемого объекта - Task...
-            if (objOrTaskType.IsGenericType && objOrTaskType.GetGenericTypeDefinition() == typeof(Task<>))
+            // если тип возвращаемого объекта - Task (an async method's task is of a type derived from Task<T>)...
+            if (typeof(Task).IsAssignableFrom(objOrTaskType))
             {
                 // выполняем действие после завершения задачи (необходимо добавить Result в кэширующий слой)
                 (objOrTask as Task).ContinueWith(task =>
                 {
+                    // The completed task is cached, so a cache hit gives back what the call gives.
                     // The entry is written only after the task ends, so concurrent callers before
-                    // then run the call again. A faulted or cancelled task throws inside the
-                    // continuation and nothing is cached.
-                    AddToMemCache(key, objOrTaskType.GetProperty("Result")?.GetValue(objOrTask), expirationTimeout);
-                }).ConfigureAwait(false);
+                    // then run the call again. A faulted or cancelled task caches nothing.
+                    AddToMemCache(key, task, expirationTimeout);
+                }, TaskContinuationOptions.OnlyOnRanToCompletion).ConfigureAwait(false);
             }
             else
             {
                 AddToMemCache(key, objOrTask, expirationTimeout);
             }
 
-            // For a Task<T> the caller gets the live task, while later cache hits return the bare
-            // result cast to TResult.
             return (TResult)objOrTask;
         }
 

@@ -99,7 +99,7 @@ namespace Melnotro.ZALTEVIO.Clients
             VaultService.ALU_GetResult result;
             do
             {
-                var request = new VaultService.GetALU_FoldersRequest(VaultApiVersion, filter, cursor, options, _sessionId);
+                var request = new VaultService.GetALU_FoldersRequest(VaultApiVersion, filter, cursor, options, SessionId);
                 var response = await CreateClient().UsingAsync(c => c.GetALU_FoldersAsync(request));
 
                 result = response.MethodResult;

@@ -226,9 +226,7 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="options"></param>
         public async Task<VaultContentType> GetContentTypeByGuidAsync(string guid, VaultRequestOptions? options = null)
         {
-            // The caller's options are not passed on, so this lookup always uses the default
-            // options.
-            var contentTypes = await GetContentTypesAsync("GUID = '" + guid?.Replace("'", "''") + "'");
+            var contentTypes = await GetContentTypesAsync("GUID = '" + guid?.Replace("'", "''") + "'", options);
             return (contentTypes.Count == 1) ? contentTypes[0] : null;
         }
 
@@ -460,14 +458,9 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             get
             {
-                if (_serviceUrl.Query != String.Empty)
-                {
-                    // This overwrites the stored service URL rather than a local copy, so every
-                    // later use of _serviceUrl in this client sees it without its query string.
-                    _serviceUrl = new Uri(_serviceUrl.ToString().Replace(_serviceUrl.Query, ""));
-                }
-
-                return new Uri(_serviceUrl, "ExecuteScriptAsync").ToString();
+                // Built from a copy as GetExecuteScriptUrl builds its URL, so the stored
+                // _serviceUrl keeps its query string and the last path segment is kept.
+                return GetExecuteScriptUrl + "Async";
             }
         }
 
@@ -599,6 +592,7 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<VaultService._ALU_TagList> GetTagsAsync(string filter = "", VaultRequestOptions? options = default)
         {
             var cursor = string.Empty;
+            var allTags = new VaultService._ALU_TagList();
 
             VaultService.GetALU_TagsResponse response;
             bool moreDataAvailable;
@@ -608,14 +602,14 @@ namespace Melnotro.ZALTEVIO.Clients
                 response = await CreateClient().UsingAsync(_ => _.GetALU_TagsAsync(request));
                 CheckResult(response.MethodResult);
 
-                // The stop test is based on the local cursor variable rather than the response's
-                // output cursor.
+                // Pages follow the reply's output cursor, and the records of all pages are gathered.
+                allTags.AddRange(response.Records);
+                cursor = response.MethodResult.OutputCursor;
                 moreDataAvailable = response.MethodResult.MoreDataAvailable && !string.IsNullOrEmpty(cursor);
             }
             while (moreDataAvailable);
 
-            // Only the records of the last response are returned.
-            return response.Records;
+            return allTags;
         }
 
         #endregion

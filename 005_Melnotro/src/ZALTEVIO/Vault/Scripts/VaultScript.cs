@@ -118,7 +118,10 @@ namespace ZALTEVIO.Vault.Scripts
                     }
                 }
             }
-            // Later file paths are resolved relative to the folder holding the loaded XML.
+            // The temp folder the deserializer's constructor generated is removed, and the folder
+            // holding the loaded XML, to which later file paths are relative, is kept on dispose.
+            script.Dispose(true);
+            script.deleteDataOnDispose = false;
             script.BaseDataPath = Path.GetDirectoryName(xmlFilePath);
             return script;
         }
@@ -273,7 +276,8 @@ namespace ZALTEVIO.Vault.Scripts
 
     /// <summary>
     /// TextReader that silently skips characters XmlConvert.IsXmlChar rejects, so XmlDocument.Load
-    /// does not fail on them.
+    /// does not fail on them. The halves of a surrogate pair are kept; a StreamReader yields them
+    /// only as whole pairs.
     /// </summary>
     internal class XmlSanitizingTextReader : TextReader
     {
@@ -294,7 +298,7 @@ namespace ZALTEVIO.Vault.Scripts
             while (offset < readCharactersCount)
             {
                 var c = index + offset;
-                if (XmlConvert.IsXmlChar(buffer[c]))
+                if (XmlConvert.IsXmlChar(buffer[c]) || char.IsSurrogate(buffer[c]))
                 {
                     offset++;
                     continue;
@@ -324,7 +328,7 @@ namespace ZALTEVIO.Vault.Scripts
                 var result = underlyingTextReader.Peek();
                 if (result == -1)
                     return -1;
-                if (XmlConvert.IsXmlChar((char)result))
+                if (XmlConvert.IsXmlChar((char)result) || char.IsSurrogate((char)result))
                 {
                     return result;
                 }
@@ -345,7 +349,7 @@ namespace ZALTEVIO.Vault.Scripts
                 if (result == -1)
                     return -1;
             }
-            while (!XmlConvert.IsXmlChar((char)result));
+            while (!XmlConvert.IsXmlChar((char)result) && !char.IsSurrogate((char)result));
             return result;
         }
 
