@@ -594,12 +594,11 @@ namespace Melnotro.ZALTEVIO.Clients
             var cursor = string.Empty;
             var allTags = new VaultService._ALU_TagList();
 
-            VaultService.GetALU_TagsResponse response;
             bool moreDataAvailable;
             do
             {
                 var request = new VaultService.GetALU_TagsRequest(VaultApiVersion, filter, cursor, options, SessionId);
-                response = await CreateClient().UsingAsync(_ => _.GetALU_TagsAsync(request));
+                var response = await CreateClient().UsingAsync(_ => _.GetALU_TagsAsync(request));
                 CheckResult(response.MethodResult);
 
                 // Pages follow the reply's output cursor, and the records of all pages are gathered.

@@ -288,6 +288,8 @@ namespace ZALTEVIO.Vault.Scripts
             this.underlyingTextReader = underlyingTextReader;
         }
 
+        private static bool IsKept(char c) => XmlConvert.IsXmlChar(c) || char.IsSurrogate(c);
+
         public override int Read(char[] buffer, int index, int count)
         {
             var readCharactersCount = underlyingTextReader.Read(buffer, index, count);
@@ -298,7 +300,7 @@ namespace ZALTEVIO.Vault.Scripts
             while (offset < readCharactersCount)
             {
                 var c = index + offset;
-                if (XmlConvert.IsXmlChar(buffer[c]) || char.IsSurrogate(buffer[c]))
+                if (IsKept(buffer[c]))
                 {
                     offset++;
                     continue;
@@ -328,7 +330,7 @@ namespace ZALTEVIO.Vault.Scripts
                 var result = underlyingTextReader.Peek();
                 if (result == -1)
                     return -1;
-                if (XmlConvert.IsXmlChar((char)result) || char.IsSurrogate((char)result))
+                if (IsKept((char)result))
                 {
                     return result;
                 }
@@ -349,7 +351,7 @@ namespace ZALTEVIO.Vault.Scripts
                 if (result == -1)
                     return -1;
             }
-            while (!XmlConvert.IsXmlChar((char)result) && !char.IsSurrogate((char)result));
+            while (!IsKept((char)result));
             return result;
         }
 
