@@ -37,7 +37,7 @@ namespace MelroVo.Tcl
         public static extern IntPtr Tcl_NewIntObj(int intValue);
 
         [DllImport(TclLibraryName, EntryPoint = "Tcl_NewStringObj", CallingConvention = CallingConvention.Cdecl)]
-        public static extern IntPtr Tcl_NewStringObj(string str, int length);
+        public static extern IntPtr Tcl_NewStringObj([MarshalAs(UnmanagedType.LPUTF8Str)] string str, int length);
 
         /// <summary>
         /// Returns a pointer into the object's own string buffer, which is valid only while the
@@ -59,7 +59,7 @@ namespace MelroVo.Tcl
         public static extern void Tcl_DecrRefCount(IntPtr objPtr);
 
         [DllImport(TclLibraryName, EntryPoint = "Tcl_Eval")]
-        public static extern int Tcl_Eval(IntPtr interp, string script);
+        public static extern int Tcl_Eval(IntPtr interp, [MarshalAs(UnmanagedType.LPUTF8Str)] string script);
 
         [DllImport(TclLibraryName, EntryPoint = "Tcl_EvalObjv",CallingConvention = CallingConvention.Cdecl)]
         public static extern int Tcl_EvalObjv(IntPtr interp, int objc, IntPtr[] objv, int flags);
@@ -166,7 +166,7 @@ namespace MelroVo.Tcl
         /// </summary>
         public static unsafe string GetString(TclLibrary.Tcl_Obj* obj)
         {
-            return Marshal.PtrToStringAnsi(TclLibrary.Tcl_GetString(obj));
+            return Marshal.PtrToStringUTF8(TclLibrary.Tcl_GetString(obj));
         }
 
         public static unsafe string GetString(IntPtr obj)
