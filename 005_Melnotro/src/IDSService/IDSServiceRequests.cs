@@ -195,7 +195,7 @@ namespace IDSService {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SecureLoginOnBehalfRequest", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SecureLoginOnBehalf", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public class SecureLoginOnBehalfRequest {
         
         [System.ServiceModel.MessageHeaderAttribute(Namespace="")]
