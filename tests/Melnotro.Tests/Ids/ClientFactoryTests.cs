@@ -18,13 +18,15 @@ namespace Melnotro.Tests.Ids
                 minutes == null ? null : TimeSpan.FromMinutes(minutes.Value));
 
         [Fact]
-        public void ChannelFactories_AreSharedPerChannelUrlBehaviorsModeAndTimeout()
+        public void ChannelFactories_AreSharedPerChannelUrlBehaviorInstancesModeAndTimeout()
         {
-            var first = Factory(TransferMode.Buffered, 1, new FaultFormattingBehavior());
+            var behavior = new FaultFormattingBehavior();
+            var first = Factory(TransferMode.Buffered, 1, behavior);
 
-            Assert.Same(first, Factory(TransferMode.Buffered, 1, new FaultFormattingBehavior()));
-            Assert.NotSame(first, Factory(TransferMode.Buffered, 2, new FaultFormattingBehavior()));
-            Assert.NotSame(first, Factory(TransferMode.Streamed, 1, new FaultFormattingBehavior()));
+            Assert.Same(first, Factory(TransferMode.Buffered, 1, behavior));
+            Assert.NotSame(first, Factory(TransferMode.Buffered, 1, new FaultFormattingBehavior()));
+            Assert.NotSame(first, Factory(TransferMode.Buffered, 2, behavior));
+            Assert.NotSame(first, Factory(TransferMode.Streamed, 1, behavior));
             Assert.NotSame(first, Factory(TransferMode.Buffered, 1));
             Assert.Contains(first.Endpoint.EndpointBehaviors, b => b is FaultFormattingBehavior);
         }

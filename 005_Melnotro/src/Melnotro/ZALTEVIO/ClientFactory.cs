@@ -3,7 +3,9 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Threading;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -22,6 +24,8 @@ namespace Melnotro.ZALTEVIO
         /// </summary>
         private static readonly MemoryCache ServiceEndpointCache;
         private static readonly MemoryCache ChannelFactoryCache;
+        private static readonly ConditionalWeakTable<IEndpointBehavior, object> BehaviorIds = new ConditionalWeakTable<IEndpointBehavior, object>();
+        private static long behaviorIdCounter;
 
         static ClientFactory()
         {
@@ -141,7 +145,7 @@ namespace Melnotro.ZALTEVIO
             // Building the EndpointAddress throws if serviceUrl is null.
             var endpointAddress = new EndpointAddress(serviceUrl);
 
-            // The endpoint comes from a cache keyed on channel type, URL, behavior type names,
+            // The endpoint comes from a cache keyed on channel type, URL, behavior instances,
             // transfer mode and timeout; a binding passed on a later call with the same key is
             // ignored and the first one cached is reused.
             ServiceEndpoint serviceEndpoint = GetServiceEndpoint<TChannel>(binding, endpointAddress, endpointBehaviors, transferMode, timeout);
@@ -454,14 +458,14 @@ namespace Melnotro.ZALTEVIO
         }
 
         /// <summary>
-        /// Behaviors count in the key only by short type name and in order; two different instances
-        /// of one type, or same-named types from different namespaces, produce the same key.
+        /// Behaviors count in the key by short type name and instance, in order; each distinct
+        /// instance gets its own number, so two different instances of one type produce different keys.
         /// </summary>
         private static Tuple<Type, Uri, string, TransferMode, TimeSpan?> GetCacheKey(Type channelType, Uri serviceEndpointUrl, IEnumerable<IEndpointBehavior> endpointBehaviors, TransferMode transferMode, TimeSpan? timeout)
         {
-            // For example, behaviors of types A and B give "A_B", and null or empty behaviors give
-            // an empty string.
-            var endpointBehaviorString = string.Join("_", endpointBehaviors?.Select(b => b.GetType().Name) ?? Array.Empty<string>());
+            // For example, behaviors of types A and B give "A#1_B#2", with one number per instance,
+            // and null or empty behaviors give an empty string.
+            var endpointBehaviorString = string.Join("_", endpointBehaviors?.Select(b => b.GetType().Name + "#" + BehaviorIds.GetValue(b, _ => Interlocked.Increment(ref behaviorIdCounter))) ?? Array.Empty<string>());
             return Tuple.Create(channelType, serviceEndpointUrl, endpointBehaviorString, transferMode, timeout);
         }
     }
