@@ -275,7 +275,7 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
                     IDSExternalLoginResult.MapValidationResult(externalLoginResult.ValidationResult),
                     isExternalValid ? new IDSExternalAccountProfile(externalLoginResult.UserProfile) : null);
                 return new IDSExternalLoginResponse(result,
-                    isExternalValid
+                    isExternalValid && localLoginResult != null
                         ? new IDSLocalLoginResult(IDSLocalLoginResult.MapValidationResult(localLoginResult.ValidationResult),
                             localLoginResult.Login != null ? new IDSLoginResult(localLoginResult.Login) : null)
                         : null);
