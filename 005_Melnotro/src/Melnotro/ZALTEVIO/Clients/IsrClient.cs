@@ -227,7 +227,7 @@ public class IsrClient : IIsrClient
                 SessionID = SessionID,
                 StorageID = storageGUID,
                 MasterWorkingCopySupport = true,
-                RevisionNumber = 1
+                RevisionNumber = -1
             }).GetRevisionStateResult;
 
             // A null state is reported as no files rather than as an error.
@@ -272,7 +272,7 @@ public class IsrClient : IIsrClient
                 var filePath = file.RelativePath;
                 // FileMode.Open throws if a listed file is missing. Streams opened before that
                 // point are still in toDispose and are released.
-                var fileStream = new FileStream(MakeAbsolutePath(rootDirectory, filePath), FileMode.Open);
+                var fileStream = new FileStream(MakeAbsolutePath(rootDirectory, filePath), FileMode.Open, FileAccess.Read);
                 toDispose.Add(fileStream);
 
                 var streamContent = new StreamContent(fileStream);
