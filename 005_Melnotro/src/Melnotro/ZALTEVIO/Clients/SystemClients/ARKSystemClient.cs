@@ -33,6 +33,6 @@ namespace Melnotro.ZALTEVIO.Clients.SystemClients
         }
 
         /// <inheritdoc />
-        protected override ARKClient CreateClient(string? sessionId) => new ARKClient(ServiceUrl, "1.2");
+        protected override ARKClient CreateClient(string? sessionId) => new ARKClient(ServiceUrl, "1.2") { SessionId = sessionId };
     }
 }
