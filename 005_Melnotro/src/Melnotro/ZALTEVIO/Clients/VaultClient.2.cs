@@ -451,9 +451,14 @@ namespace Melnotro.ZALTEVIO.Clients
             {
                 ThrowExceptionForResult(response.MethodResult);
             }
-            // Only one GUID was sent, so the first row is the one read here. Its own Success flag
-            // is not consulted.
-            return response.MethodResult.Results[0].URL;
+            // Only one GUID was sent, so the first row is the one read here. A failed row is
+            // passed to ProcessAluResultException before its URL is read.
+            var row = response.MethodResult.Results[0];
+            if (!row.Success)
+            {
+                ProcessAluResultException(row);
+            }
+            return row.URL;
         }
 
         #endregion
