@@ -84,11 +84,10 @@ namespace Melnotro.ZALTEVIO.Clients
             get
             {
                 // The stored id wins. The callback is consulted only while it is null or empty,
-                // and its result is cached. A later change in what the callback returns is not
-                // seen until SessionId is cleared.
+                // and it is called on every read so its current value is always used.
                 if(String.IsNullOrEmpty(_sessionId) && _getSessionIdFun is not null)
                 {
-                    _sessionId = _getSessionIdFun();
+                    return _getSessionIdFun();
                 }
                 return _sessionId;
             }
@@ -190,8 +189,8 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="getSessionIdFunction">Function that will return session token value</param>
         public void Login(Func<string> getSessionIdFunction)
         {
-            // Only the callback is replaced. An already cached _sessionId still takes precedence
-            // over it.
+            // Only the callback is replaced. An id already set through SessionId still takes
+            // precedence over it.
             _getSessionIdFun = getSessionIdFunction;
         }
 
