@@ -12,10 +12,10 @@ namespace Melnotro.ZALTEVIO.Contracts.ISR.DataContract
     public class CheckoutResult
     {
         /// <summary>
-        /// Get-only properties with DataMember, filled only by the constructor.
+        /// Properties with DataMember and private setters, filled by the constructor or the serializer.
         /// </summary>
-        [DataMember] public int RevisionId { get; }
-        [DataMember] public DateTime CreatedAt { get; }
+        [DataMember] public int RevisionId { get; private set; }
+        [DataMember] public DateTime CreatedAt { get; private set; }
 
         /// <summary>
         /// Not a DataMember, so it is not serialized with the revision number and date.
