@@ -121,7 +121,8 @@ public class IsrOperation : IIsrOperation
         {
             string fileName = Path.GetFileName(filePath);
             string fileChecksum = GetMd5Checksum(filePath);
-            string relativeFolderPath = filePath.Replace(sourceFolder, string.Empty).Replace(fileName, string.Empty).Replace("\\", string.Empty).Replace("/", string.Empty);
+            string relativeFilePath = filePath.Substring(sourceFolder.Length).TrimStart('\\', '/');
+            string relativeFolderPath = Path.GetDirectoryName(relativeFilePath) ?? string.Empty;
             VCSCommitMetadataFile addedFile = AddFileToCommit(filePath, fileName, numFile, fileChecksum, destFolder, relativeFolderPath);
             addedFiles.Add(addedFile);
             ++numFile;
@@ -308,7 +309,7 @@ public class IsrOperation : IIsrOperation
 
         long copiedPosition;
 
-        using (FileStream sourceFileStream = File.Open(filePath, FileMode.Open))
+        using (FileStream sourceFileStream = File.Open(filePath, FileMode.Open, FileAccess.Read))
         using (FileStream compressedFile = File.Create(copiedPath))
         using (GZipStream zip = new GZipStream(compressedFile, CompressionMode.Compress))
         {
