@@ -98,10 +98,8 @@ namespace Melnotro.ZALTEVIO.Data.IDS
         /// <returns>The hash code of the object based on its Id.</returns>
         public override int GetHashCode()
         {
-            // The null-forgiving operator hides a real case: a SpaceInfo with a null Id throws
-            // NullReferenceException here, for example when used as a dictionary key or put in a
-            // set.
-            return this.Id!.GetHashCode();
+            // A null Id hashes to zero, consistent with Equals treating null Ids as equal.
+            return this.Id?.GetHashCode() ?? 0;
         }
 
         /// <summary>
