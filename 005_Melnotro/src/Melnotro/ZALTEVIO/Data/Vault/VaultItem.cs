@@ -74,7 +74,7 @@ public class VaultItem : VaultShareableObject
     public Melnotro.ZALTEVIO.Vault.VaultItemRevisionList Revisions
     {
         get => _revisions ?? (_revisions = new Melnotro.ZALTEVIO.Vault.VaultItemRevisionList(Item.Revisions));
-        set => Item.Revisions = value.ItemRevisionList;
+        set => Item.Revisions = (_revisions = value).ItemRevisionList;
     }
 
     public bool IsShared
@@ -97,7 +97,7 @@ public class VaultItem : VaultShareableObject
             }
             return _itemParameters;
         }
-        set => Item.ItemParameters = value.ItemParameterList;
+        set => Item.ItemParameters = (_itemParameters = value).ItemParameterList;
     }
 
     public bool IsActive
