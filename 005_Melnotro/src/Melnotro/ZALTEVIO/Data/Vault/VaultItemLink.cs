@@ -10,8 +10,7 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
         /// <summary>
         /// Cached wrapper over ItemLink.LinkParameters, built on first read of LinkParameters. The
-        /// LinkParameters setter never updates it, so a read after a set still returns the wrapper
-        /// over the earlier list.
+        /// LinkParameters setter replaces it with the assigned wrapper.
         /// </summary>
         private Melnotro.ZALTEVIO.Vault.VaultItemLinkParameterList _linkParameters;
 
@@ -156,9 +155,10 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // Only the service record is replaced here. The cached _linkParameters keeps
-                // wrapping the old list, and a null value throws before anything is assigned.
+                // The service record and the cached _linkParameters are both replaced here, and
+                // a null value throws before anything is assigned.
                 ItemLink.LinkParameters = value.ItemLinkParameterList;
+                _linkParameters = value;
             }
         }
 
