@@ -286,9 +286,10 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // Replaces only the record list. The cached wrapper is left over the previous
-                // list, and a null value throws.
+                // Replaces the record list and drops the cached wrapper so the next read wraps the
+                // new list. A null value throws.
                 ItemRevision.RevisionParameters = value.ItemRevisionParameterList;
+                _revisionParameters = null;
             }
         }
 
@@ -309,8 +310,10 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // The cached _stateChanges is not refreshed here, and a null value throws.
+                // The cached _stateChanges is dropped so the next read wraps the new list, and a
+                // null value throws.
                 ItemRevision.StateChanges = value.LifeCycleStateChangeList;
+                _stateChanges = null;
             }
         }
 
