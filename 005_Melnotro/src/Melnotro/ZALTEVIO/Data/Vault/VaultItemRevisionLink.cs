@@ -10,7 +10,7 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
         /// <summary>
         /// Lazily built wrapper over ItemRevisionLink.LinkParameters. The LinkParameters setter
-        /// does not update it.
+        /// replaces it.
         /// </summary>
         private Melnotro.ZALTEVIO.Vault.VaultItemRevisionLinkParameterList _linkParameters;
 
@@ -166,9 +166,10 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // The cached _linkParameters is not replaced here, so later reads still see the
-                // old list. A null value throws.
+                // The cached _linkParameters is replaced here, so later reads see the new list.
+                // A null value throws.
                 ItemRevisionLink.LinkParameters = value.ItemRevisionLinkParameterList;
+                _linkParameters = value;
             }
         }
 
