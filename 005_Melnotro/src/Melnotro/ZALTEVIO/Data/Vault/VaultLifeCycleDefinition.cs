@@ -10,7 +10,7 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
         /// <summary>
         /// The three fields below are wrappers built on first read. Their property setters replace
-        /// only the record lists and leave these caches as they were.
+        /// the record lists and these caches together.
         /// </summary>
         private Melnotro.ZALTEVIO.Vault.VaultContentTypeLinkList _contentTypeLinks;
         private Melnotro.ZALTEVIO.Vault.VaultLifeCycleStageList _stages;
@@ -119,8 +119,9 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // The cached _stages is not updated here, and a null value throws.
+                // The cached _stages is replaced here, and a null value throws.
                 LifeCycleDefinition.Stages = value.LifeCycleStageList;
+                _stages = value;
             }
         }
 
@@ -140,8 +141,9 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // The cached _stateTransitions keeps wrapping the previous list after this set.
+                // The cached _stateTransitions wraps the new list after this set.
                 LifeCycleDefinition.StateTransitions = value.LifeCycleStateTransitionList;
+                _stateTransitions = value;
             }
         }
 
@@ -174,8 +176,9 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // The cached _contentTypeLinks is not refreshed here, and a null value throws.
+                // The cached _contentTypeLinks is refreshed here, and a null value throws.
                 LifeCycleDefinition.ContentTypeLinks = value.ContentTypeLinkList;
+                _contentTypeLinks = value;
             }
         }
     }
