@@ -9,7 +9,7 @@ namespace Melnotro.ZALTEVIO.Data.Vault
     {
 
         /// <summary>
-        /// Lazily built wrapper over LifeCycleStage.States. The States setter does not refresh it.
+        /// Lazily built wrapper over LifeCycleStage.States. The States setter clears it.
         /// </summary>
         private Melnotro.ZALTEVIO.Vault.VaultLifeCycleStateList _states;
 
@@ -105,8 +105,9 @@ namespace Melnotro.ZALTEVIO.Data.Vault
 
             set
             {
-                // Only the record list is replaced here, and a null value throws.
+                // The record list is replaced and the cached wrapper dropped, and a null value throws.
                 LifeCycleStage.States = value.LifeCycleStateList;
+                _states = null;
             }
         }
 
