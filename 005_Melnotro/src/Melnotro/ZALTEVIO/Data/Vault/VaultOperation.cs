@@ -102,6 +102,10 @@ public class VaultOperation : VaultShareableObject
             _subOperations ??= new Melnotro.ZALTEVIO.Vault.VaultOperationList(Operation.SubOperations);
             return _subOperations;
         }
-        set => Operation.SubOperations = value.OperationList;
+        set
+        {
+            Operation.SubOperations = value.OperationList;
+            _subOperations = new Melnotro.ZALTEVIO.Vault.VaultOperationList(Operation.SubOperations);
+        }
     }
 }
