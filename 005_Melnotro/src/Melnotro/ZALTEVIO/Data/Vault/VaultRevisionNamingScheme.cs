@@ -62,7 +62,7 @@ public class VaultRevisionNamingScheme : VaultShareableObject
             return _contentTypeLinks;
         }
         // Writes the incoming list into the record. A null value throws here.
-        set => RevisionNamingScheme.ContentTypeLinks = value.ContentTypeLinkList;
+        set { RevisionNamingScheme.ContentTypeLinks = value.ContentTypeLinkList; _contentTypeLinks = null; }
     }
 
     public Melnotro.ZALTEVIO.Vault.VaultRevisionNameLevelList Levels
@@ -76,7 +76,7 @@ public class VaultRevisionNamingScheme : VaultShareableObject
             return _levels;
         }
         // Writes the incoming level list into the record. A null value throws here.
-        set => RevisionNamingScheme.Levels = value.RevisionNameLevelList;
+        set { RevisionNamingScheme.Levels = value.RevisionNameLevelList; _levels = null; }
     }
 
     public bool ControlPerContentType
