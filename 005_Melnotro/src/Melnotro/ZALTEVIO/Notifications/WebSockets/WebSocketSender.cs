@@ -41,7 +41,7 @@ namespace Melnotro.ZALTEVIO.Notifications.WebSockets
         public async Task SendNotificationAsync(WSNotificationMessage message)
         {
             var messageBytes = pushNotificationsClient.GetBroadcastMessageBytes(message.ChannelName, WSNotificationMessage.Serialize(message));
-            await clientWebSocket.SendAsync(messageBytes, WebSocketMessageType.Text, false, CancellationToken.None);
+            await clientWebSocket.SendAsync(messageBytes, WebSocketMessageType.Text, true, CancellationToken.None);
         }
 
         /// <summary>
