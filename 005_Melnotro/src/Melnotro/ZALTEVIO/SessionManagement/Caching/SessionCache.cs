@@ -237,13 +237,16 @@ namespace Melnotro.ZALTEVIO.SessionManagement.Caching
 
         private static TValue GetOrAdd<TValue>(MemoryCache cache, string key) where TValue : class, new()
         {
-            // GetOrCreate is not atomic, so two threads can each create a set. One set then
-            // replaces the other and its session keys are lost from the user index.
-            return cache.GetOrCreate(key, entry =>
+            // GetOrCreate is not atomic, so creation is serialised on the cache to keep a single
+            // set per key and no session keys are lost from the user index.
+            lock (cache)
             {
-                entry.SetSize(1);
-                return new TValue();
-            });
+                return cache.GetOrCreate(key, entry =>
+                {
+                    entry.SetSize(1);
+                    return new TValue();
+                });
+            }
         }
 
         private static string GetHostKey(string host, string sessionId)
