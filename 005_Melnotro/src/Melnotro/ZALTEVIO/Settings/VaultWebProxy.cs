@@ -58,7 +58,7 @@ namespace Melnotro.ZALTEVIO.Settings
             if (string.IsNullOrEmpty(proxyExceptions))
                 return false;
 
-            string[] exceptions = proxyExceptions.Split(',');
+            string[] exceptions = proxyExceptions.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
             return exceptions.Any(exception => host.Host.StartsWith(exception));
         }
 
