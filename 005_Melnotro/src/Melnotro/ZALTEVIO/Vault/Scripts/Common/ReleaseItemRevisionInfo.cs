@@ -323,7 +323,7 @@ public class ReleaseItemRevisionInfo : IXmlSerializable
         }
 
         // Not having item guid we'll create ours but we'll ensure that the folder does not exist.
-        dataFolderPath += "RelItemRev_";
+        dataFolderPath = Path.Combine(dataFolderPath, "RelItemRev_");
         // Keeps generating names until one does not already exist, so existing data is never
         // reused.
         do
