@@ -92,20 +92,17 @@ namespace Melnotro.ZALTEVIO.Vault
 
         public VaultFolderParameterList FolderParameters
         {
-            // The wrapper is created once and cached, so it stays tied to the list present at
-            // first access.
+            // The wrapper is created on first access and cached until the list is replaced.
             get => _folderParameters ?? (_folderParameters = new VaultFolderParameterList(Folder.FolderParameters));
-            // The setter does not reset the cache, so a getter already called keeps returning the
-            // old list.
-            set => Folder.FolderParameters = value.FolderParameterList;
+            // The setter resets the cache, so the next get wraps the new list.
+            set { Folder.FolderParameters = value.FolderParameterList; _folderParameters = null; }
         }
 
         public VaultFolderList SubFolders
         {
             get => _subFolders ?? (_subFolders = new VaultFolderList(Folder.SubFolders));
-            // The same caching rule applies: after a set, a cached wrapper still points at the
-            // previous list.
-            set => Folder.SubFolders = value.FolderList;
+            // The same caching rule applies: a set clears the cached wrapper.
+            set { Folder.SubFolders = value.FolderList; _subFolders = null; }
         }
     }
 }
