@@ -149,10 +149,13 @@ namespace Melnotro.ZALTEVIO.Vault
 
                 // The first registration of a Guid wins. A later registration of the same vault
                 // returns the stored client, and the client just logged in is not kept.
-                if (!_vaultRegistry.ContainsKey(vault.Guid))
-                    _vaultRegistry.Add(vault.Guid, vault);
-                else
-                    vault = GetVault(vault.Guid);
+                lock (_syncRoot)
+                {
+                    if (!_vaultRegistry.ContainsKey(vault.Guid))
+                        _vaultRegistry.Add(vault.Guid, vault);
+                    else
+                        vault = GetVault(vault.Guid);
+                }
 
                 return vault;
             }
@@ -258,9 +261,9 @@ namespace Melnotro.ZALTEVIO.Vault
             }
             else
             {
-                // Blocking on the task wraps any login failure in an AggregateException, so the
-                // EndpointNotFoundException catch blocks in the callers do not match it.
-                vault.LoginAsync(username, password).Wait();
+                // Blocking through the awaiter rethrows the original login failure, so the
+                // EndpointNotFoundException catch blocks in the callers can match it.
+                vault.LoginAsync(username, password).GetAwaiter().GetResult();
             }
         }
         #endregion Internal Vault methods
