@@ -108,10 +108,10 @@ namespace ZALTEVIO.Vault.Scripts.Common
         }
 
         /// <summary>
-        /// Parameterless constructor for XmlSerializer; here _commandList stays null, so AddCommand
-        /// skips null.
+        /// Parameterless constructor for XmlSerializer; it starts with an empty command list so
+        /// ReadXml can add commands.
         /// </summary>
-        AtomicCommandGroup() { }
+        AtomicCommandGroup() { _commandList = new List<ScriptCommandBase>(); }
 
         void AddCommand(ScriptCommandBase command)
         {
