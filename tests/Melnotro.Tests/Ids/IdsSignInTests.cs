@@ -13,6 +13,7 @@ using Melnotro.Sdk.Ids.Contracts.Exceptions;
 using Melnotro.ZALTEVIO.Clients;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
 using Melnotro.ZALTEVIO.Clients.SystemClients;
+using Melnotro.ZALTEVIO.Data.IDS;
 using Melnotro.ZALTEVIO.SessionManagement.Caching;
 using Microsoft.AspNetCore.Http;
 using Xunit;
@@ -100,6 +101,28 @@ namespace Melnotro.Tests.Ids
             Assert.Equal(42, result);
             Assert.Equal(new[] { "S-1", "S-2" }, seen);
             Assert.Equal(new[] { "Login", "GetSessionInfo", "Login", "GetSessionInfo" }, actions);
+        }
+
+        [Fact]
+        public async Task SecureSignInOnBehalf_SendsTheOperationElement_AndExternalSignInWithoutALocalAccountFails()
+        {
+            string sent = null;
+            using var server = new TestHttpServer((request, body) =>
+            {
+                sent = body;
+                return (200, "text/xml; charset=utf-8", request.Headers["SOAPAction"].Trim('"') == "ExternalLogin"
+                    ? Reply(new ExternalLoginResponse { Response = new IDS_ExternalLoginResponse { ExternalLoginResult = new IDS_ExternalLoginResult { UserProfile = new IDS_ExternalAccountProfile() } } })
+                    : Reply(new SecureLoginOnBehalfResponse { LoginResult = Session("S-2"), SecureSessionId = "SS-2" }));
+            });
+            var ids = Client(server);
+
+            var login = await ids.LoginOnBehalfAsync("S-1", "U-1", "host", sessionType: SessionType.SecureClient);
+            Assert.Contains("<SecureLoginOnBehalf xmlns=\"http://tempuri.org/\">", sent);
+            Assert.Equal(("S-2", "SS-2"), (login.SessionId, login.SecureSessionId));
+
+            var external = await ids.ExternalLoginAsync(IDSExternalProviderType.Google, "token");
+            Assert.Null(external.LocalLoginResult);
+            Assert.Null(ids.SessionId);
         }
 
         [Fact]

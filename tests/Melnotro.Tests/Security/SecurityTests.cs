@@ -42,19 +42,20 @@ namespace Melnotro.Tests.Security
                 Assert.Contains(sent, request);
         }
 
-        // rights -1: no record of that trustee type.
+        // organization -1: no organization record; groups: the rights of each group record.
         [Theory]
-        [InlineData(false, false, -1, -1, true)]
-        [InlineData(false, false, 1, -1, true)]
-        [InlineData(false, false, 0, 1, false)]
-        [InlineData(true, false, 0, 1, true)]
-        [InlineData(true, false, 0, 0, false)]
-        [InlineData(false, true, 0, 0, true)]
-        [InlineData(true, true, 0, 0, true)]
-        public async Task AccessFollowsTheLastOrganizationThenGroupRecord(bool personalSpace, bool admin, int organization, int group, bool expected)
+        [InlineData(false, false, -1, new int[0], true)]
+        [InlineData(false, false, 1, new int[0], true)]
+        [InlineData(false, false, 0, new[] { 1 }, false)]
+        [InlineData(true, false, 0, new[] { 1 }, true)]
+        [InlineData(true, false, 0, new[] { 0 }, false)]
+        [InlineData(true, false, 0, new[] { 1, 0 }, true)]
+        [InlineData(false, true, 0, new[] { 0 }, true)]
+        [InlineData(true, true, 0, new[] { 0 }, true)]
+        public async Task AccessFollowsTheLastOrganizationThenAnyGrantingGroupRecord(bool personalSpace, bool admin, int organization, int[] groups, bool expected)
         {
             string request = null;
-            var records = new[] { (group, "ttGroup"), (organization, "ttOrganization") }.Where(r => r.Item1 >= 0).ToArray();
+            var records = groups.Select(g => (g, "ttGroup")).Append((organization, "ttOrganization")).Where(r => r.Item1 >= 0).ToArray();
             using var server = new TestHttpServer((_, body) => { request = body; return Soap(AccessList(records)); });
             var checker = new AdvancedSecurityAccessChecker(new SecurityClient(server.Url), new AdminSession(), new AdminSession(), null);
             var user = (IDSUser)Activator.CreateInstance(typeof(IDSUser), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { new IDS_User

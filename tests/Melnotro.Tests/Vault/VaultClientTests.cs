@@ -52,6 +52,37 @@ namespace Melnotro.Tests.Vault
         }
 
         [Fact]
+        public async Task SessionCallbackIsAskedOnEveryCall()
+        {
+            var sent = new List<string>();
+            using var server = new TestHttpServer((_, body) =>
+            {
+                sent.Add(body);
+                return (200, "text/xml; charset=utf-8", Soap("<GetALU_FolderTypesResponse xmlns=\"http://tempuri.org/\"><Records/><MethodResult><Success>true</Success></MethodResult></GetALU_FolderTypesResponse>"));
+            });
+            var session = "s1";
+            var client = new VaultClient(new Uri(server.Url), () => session);
+
+            await client.GetFolderTypesAsync("");
+            session = "s2";
+            await client.GetFolderTypesAsync("");
+
+            Assert.Contains(">s2<", sent[1]);
+        }
+
+        [Fact]
+        public async Task DownloadUrlOfAFailedRevisionRowThrows()
+        {
+            using var server = new TestHttpServer((_, _) => (200, "text/xml; charset=utf-8", Soap("<GetALU_ItemRevisionDownloadURLsResponse xmlns=\"http://tempuri.org/\"><MethodResult><Success>true</Success>" +
+                "<Results><item><Message>No access</Message><Success>false</Success></item></Results></MethodResult></GetALU_ItemRevisionDownloadURLsResponse>")));
+            var client = new VaultClient(server.Url);
+            client.Login("s1");
+
+            var error = await Assert.ThrowsAsync<ApplicationException>(() => client.GetItemRevisionDownloadUrlAsync("R1"));
+            Assert.Equal("No access", error.Message);
+        }
+
+        [Fact]
         public void ScriptIsPackedAndPutToTheVaultWhichReadsItBack()
         {
             VaultScript received = null;
@@ -152,6 +183,11 @@ namespace Melnotro.Tests.Vault
             list[0].Hrid = "B";
             Assert.Equal(new[] { "B" }, list.Select(i => i.Hrid));
             Assert.Equal("B", item.Hrid);
+
+            _ = item.Revisions;
+            var revisions = new VaultItemRevisionList();
+            item.Revisions = revisions;
+            Assert.Same(revisions, item.Revisions);
 
             var levels = new List<string> { "A" };
             var revision = new VaultItemRevision(false) { RevisionIdLevels = levels };
