@@ -1,4 +1,4 @@
-// Stand-in for the cloud server that MelroVo's AfsClientWrapper (003_MelroVo) talks to.
+// Stand-in for the cloud server that MelroVo's AfsClientWrapper (MelroVo.DataProvider) talks to.
 // Usage: A365Server [port] [settings file]; defaults: the settings' Port, A365Server.json beside the program.
 using System;
 using System.IO;

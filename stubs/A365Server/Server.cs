@@ -1,4 +1,4 @@
-// Stand-in for the cloud server that MelroVo's AfsClientWrapper (003_MelroVo) talks to:
+// Stand-in for the cloud server that MelroVo's AfsClientWrapper (MelroVo.DataProvider) talks to:
 // sign-in against the users of the settings file, session ids, projects whose revisions are
 // zip archives kept in the data folder, name checks, upload and download. JSON over HTTP on 127.0.0.1.
 using System;
