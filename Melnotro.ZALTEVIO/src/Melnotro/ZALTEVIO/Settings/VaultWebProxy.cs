@@ -40,7 +40,7 @@ namespace Melnotro.ZALTEVIO.Settings
         /// </summary>
         public Uri GetProxy(Uri destination)
         {
-            // ICLS-4907 Always use a proxy if specified.
+            // Always use a proxy if specified.
             if (string.IsNullOrEmpty(proxyServer))
                 return destination;
 
@@ -54,7 +54,7 @@ namespace Melnotro.ZALTEVIO.Settings
 
         public bool IsBypassed(Uri host)
         {
-            // ICLS-4907 Always use a proxy if specified.
+            // Always use a proxy if specified.
             if (string.IsNullOrEmpty(proxyExceptions))
                 return false;
 
