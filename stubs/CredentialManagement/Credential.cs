@@ -1,5 +1,5 @@
 // Stand-in for the Windows credential store package "CredentialManagement" (not served, Windows-only).
-// Only the members 001 and 005 call. Credentials are kept in a plain JSON file
+// Only the members Melnotro.Rest.Http and Melnotro.ZALTEVIO call. Credentials are kept in a plain JSON file
 // ({ "target": { "Username": "...", "Password": "..." } }) at $CREDENTIAL_STORE_FILE, or
 // <ApplicationData>/CredentialManagement/credentials.json when that variable is not set.
 using System;
