@@ -6,7 +6,7 @@ namespace MelroVo.Serialization
     /// <summary>
     /// One registry value per property under HKCU\SOFTWARE\Melnotro\OrCADA365Plugin\ConnectionData.
     /// </summary>
-    class ConnectionDataSerializer : IniFile
+    class ConnectionDataSerializer : RegistryStore
     {
         protected override string KeyName => nameof(ConnectionData);
 
@@ -58,10 +58,10 @@ namespace MelroVo.Serialization
     }
 
     /// <summary>
-    /// Despite the name, this stores values in the current user's registry; subclasses pick the
+    /// Stores values in the current user's registry; subclasses pick the
     /// subkey through KeyName and can extend FullPath.
     /// </summary>
-    abstract class IniFile
+    abstract class RegistryStore
     {
         protected abstract string KeyName { get; }
         const string basePath = @"SOFTWARE\Melnotro\OrCADA365Plugin";

@@ -3,7 +3,7 @@ using System;
 
 namespace MelroVo.Serialization
 {
-    class LocalProjectInfoSerializer : IniFile
+    class LocalProjectInfoSerializer : RegistryStore
     {
         readonly A365ProjectInfo a365ProjectInfo;
         protected override string KeyName => "Projects";

@@ -2,7 +2,7 @@ using MelroVo.Contracts.Classes;
 
 namespace MelroVo.Serialization
 {
-    class LoginDataSerializer : IniFile
+    class LoginDataSerializer : RegistryStore
     {
         protected override string KeyName => nameof(LoginData);
 
