@@ -325,13 +325,13 @@ internal class CommentsAndTasksPanelHolder : IDisposable
             return;
         }
 
-        string projectV3Guid = previousEnvironmentState?.A365ProjectInfo?.ManagedProjectGuid;
-        if (string.IsNullOrEmpty(projectV3Guid))
+        string managedProjectGuid = previousEnvironmentState?.A365ProjectInfo?.ManagedProjectGuid;
+        if (string.IsNullOrEmpty(managedProjectGuid))
         {
             return;
         }
 
-        string url = A365Client.GenerateDesignUrl(projectV3Guid, appContext.ConnectionManager.ConnectionData, out string errorMessage);
+        string url = A365Client.GenerateDesignUrl(managedProjectGuid, appContext.ConnectionManager.ConnectionData, out string errorMessage);
         if (string.IsNullOrEmpty(url))
         {
             Ui.ShowError("Generate task url error: " + errorMessage);

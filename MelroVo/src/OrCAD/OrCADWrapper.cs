@@ -128,7 +128,7 @@ public class OrCADWrapper
         // Example: "D!!!S1!P1!P2!!S2" gives design D with S1 holding P1 and P2, and S2 holding no
         // pages.
         string[] split = pageInfo.Split(propertiesDelimiter);
-        Design result_ = new Design
+        Design design = new Design
         {
             Name = split[0]
         };
@@ -136,7 +136,7 @@ public class OrCADWrapper
         // A reply with only a design name yields a design with no schematics.
         if (split.Length == 1)
         {
-            return result_;
+            return design;
         }
 
         string[] schematics = split[1].Split(schematicDelimiter);
@@ -156,7 +156,7 @@ public class OrCADWrapper
                 Name = schematicSplit[0]
             };
 
-            result_.Schematics.Add(schematicInfo);
+            design.Schematics.Add(schematicInfo);
 
             for (int i = 1, count = schematicSplit.Length; i < count; i++)
             {
@@ -169,6 +169,6 @@ public class OrCADWrapper
             }
         }
 
-        return result_;
+        return design;
     }
 }
