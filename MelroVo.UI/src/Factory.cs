@@ -20,15 +20,11 @@ public static class Factory
 
     public static IOpenProjectWindow CreateOpenProjectDialog(IOpenProjectController controller)
     {
-        var view = new OpenProjectWindow(controller);
-                
-        return view.ViewModel;
+        return new OpenProjectWindow(controller).ViewModel;
     }
 
     public static IUploadProjectWindow CreateUploadProjectDialog(IUploadProjectController controller, ProjectData projectData)
     {
-        var view = new UploadWindow(controller, projectData);
-        
-        return view.ViewModel;
+        return new UploadWindow(controller, projectData).ViewModel;
     }
 }

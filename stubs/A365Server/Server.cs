@@ -123,7 +123,7 @@ namespace A365Server
             }
             catch (Exception exception)
             {
-                WriteJson(response, new { title = "InternalServerError", status = 500, detail = exception.Message }, HttpStatusCode.InternalServerError, "application/problem+json");
+                WriteJson(response, new { title = "InternalServerError", status = (int)HttpStatusCode.InternalServerError, detail = exception.Message }, HttpStatusCode.InternalServerError, "application/problem+json");
             }
         }
 

@@ -201,9 +201,7 @@ public class OpenProjectWindowViewModel : BaseViewModel<IOpenProjectController>,
             }
         }
 
-        var defaultPath = GetDefaultPath(projectInfo);
-
-        OpenProject(projectInfo, defaultPath);
+        OpenProject(projectInfo, GetDefaultPath(projectInfo));
     }
         
     private void OpenProjectToCustomPath()

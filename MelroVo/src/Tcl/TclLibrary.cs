@@ -193,10 +193,7 @@ namespace MelroVo.Tcl
             List<string> result = new List<string>();
             for (int i = 0; i < objc; i++)
             {
-                TclLibrary.Tcl_Obj* pTclObj = ((TclLibrary.Tcl_Obj**)objv)[i];
-                string pszArgi = GetString(pTclObj);
-
-                result.Add(pszArgi);
+                result.Add(GetString(objv[i]));
             }
             return result;
         }
