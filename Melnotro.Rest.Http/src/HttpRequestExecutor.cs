@@ -105,9 +105,9 @@ namespace Melnotro.Rest.Http
 
                     // A non-null result from the handler on a failure status is returned in place
                     // of throwing. A null result falls through to EnsureSuccessStatusCode.
-                    var defaultResult = TryApplyCustomErrorHandler(httpResponse, customErrorHandler);
-                    if (defaultResult != null)
-                        return defaultResult;
+                    var handledResult = TryApplyCustomErrorHandler(httpResponse, customErrorHandler);
+                    if (handledResult != null)
+                        return handledResult;
 
                     httpResponse.EnsureSuccessStatusCode();
 

@@ -71,19 +71,19 @@ namespace Melnotro.Rest.Http
                                  HttpClient httpClient = null,
                                  ILogger logger = null)
         {
-            HttpClient BuildHttpClient(RestHttpClientSettings by)
+            HttpClient BuildHttpClient(RestHttpClientSettings clientSettings)
             {
                 var httpClientHandler = new HttpClientHandler
                 {
                     AutomaticDecompression = DecompressionMethods.Deflate | DecompressionMethods.GZip,
-                    Proxy = ProxyUtils.GetClientWebProxy(new Uri(by.ServiceUrl), by.ProxyOverride)
+                    Proxy = ProxyUtils.GetClientWebProxy(new Uri(clientSettings.ServiceUrl), clientSettings.ProxyOverride)
                 };
 
                 // This virtual call runs inside the base constructor, before any derived
                 // constructor body.
                 CustomizeHttpClientHandler(httpClientHandler);
 
-                var httpClientLocal = new HttpClient(httpClientHandler.WithTimeout(by.DefaultRequestTimeout));
+                var httpClientLocal = new HttpClient(httpClientHandler.WithTimeout(clientSettings.DefaultRequestTimeout));
 
                 httpClientLocal.DefaultRequestHeaders.Accept.Clear();
                 httpClientLocal.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
@@ -265,11 +265,11 @@ namespace Melnotro.Rest.Http
         /// </summary>
         protected virtual void BeforeSendRequest(HttpRequestMessage request)
         {
-            var userAgent = ServiceCallerContext.Current.GetUserAgentToSend(GetType().Name);
+            var callerHeaders = ServiceCallerContext.Current.GetCallerHeadersToSend(GetType().Name);
 
             request.TrySetTimeout(defaultRequestTimeout);
 
-            foreach (var kvp in userAgent)
+            foreach (var kvp in callerHeaders)
             {
                 request.Headers.TryAddWithoutValidation(kvp.Key, kvp.Value);
             }

@@ -38,7 +38,7 @@ namespace Melnotro.Rest.Http
             ActivityDepth = 1;
         }
 
-        public IDictionary<string, string> GetUserAgentToSend(string className)
+        public IDictionary<string, string> GetCallerHeadersToSend(string className)
         {
             return new Dictionary<string, string>
             {

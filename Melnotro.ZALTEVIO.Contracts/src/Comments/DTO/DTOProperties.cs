@@ -21,13 +21,13 @@ namespace Melnotro.ZALTEVIO.Contracts.Comments.DTO
         {
             // Replaces the field initializer's dictionary, so this instance starts empty.
             properties = new Dictionary<string, string>();
-            var name = info.GetEnumerator();
-            while (name.MoveNext())
+            var enumerator = info.GetEnumerator();
+            while (enumerator.MoveNext())
             {
-                var entry = name.Current;
+                var entry = enumerator.Current;
                 // Add throws on a duplicate name. Convert.ChangeType turns a null value into null
                 // and throws for types that can't be converted.
-                properties.Add((string)Convert.ChangeType(entry.Name, typeof(string)), (string)Convert.ChangeType(entry.Value, typeof(string)));
+                properties.Add(entry.Name, (string)Convert.ChangeType(entry.Value, typeof(string)));
             }
         }
 

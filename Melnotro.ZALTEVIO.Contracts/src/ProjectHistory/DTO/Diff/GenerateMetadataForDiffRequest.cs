@@ -1,7 +1,7 @@
 namespace Melnotro.ZALTEVIO.Contracts.ProjectHistory.DTO.Diff
 {
     /// <summary>
-    /// The file name does not match the class name.
+    /// Request to generate diff metadata for one revision of a project.
     /// </summary>
     public class GenerateMetadataForDiffRequest
     {

@@ -76,7 +76,7 @@ namespace Melnotro.ZALTEVIO.Contracts.ProjectHistory.DTO.Diff.Migration
                 processingTime = TimeSpan.FromMilliseconds(1);
             }
 
-            return commitCount / (double)processingTime.TotalMinutes;
+            return commitCount / processingTime.TotalMinutes;
         }
     }
 }
