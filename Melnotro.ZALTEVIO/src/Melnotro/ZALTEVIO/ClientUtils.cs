@@ -10,8 +10,6 @@ using Melnotro.ZALTEVIO.Behaviors;
 
 namespace Melnotro.ZALTEVIO
 {
-    using ICredentials = CredentialManagement.Credential;
-
     /// <summary>
     /// Utility functions for creating ASF web service client instances.
     /// </summary>

@@ -4,8 +4,6 @@ using CredentialManagement;
 
 namespace Melnotro.ZALTEVIO
 {
-    using ICredentials = Credential;
-
     /// <summary>
     /// Defines a library of credentials for proxy address resolution.
     /// </summary>
@@ -17,7 +15,7 @@ namespace Melnotro.ZALTEVIO
         /// <param name="proxy">The proxy object.</param>
         /// <param name="targetUrl">The service url to get the stored proxy credential for.</param>
         /// <returns>The credentials.</returns>
-        public static ICredentials FindCred(IWebProxy proxy, string targetUrl)
+        public static Credential FindCred(IWebProxy proxy, string targetUrl)
         {
             if (proxy != null)
             {
@@ -30,24 +28,24 @@ namespace Melnotro.ZALTEVIO
                     var networkCred = proxy.Credentials == null ? null : proxy.Credentials.GetCredential(proxyUri, "");
                     if (networkCred != null)
                     {
-                        return new ICredentials(networkCred.UserName, networkCred.Password);
+                        return new Credential(networkCred.UserName, networkCred.Password);
                     }
 
                     // The store is tried from most to least specific target: authority with port,
                     // then DNS-safe host, then host; the first one that exists and loads wins.
-                    var credential = new ICredentials { Target = proxyUri.Authority };
+                    var credential = new Credential { Target = proxyUri.Authority };
                     if (credential.Exists() && credential.Load())
                     {
                         return credential;
                     }
 
-                    credential = new ICredentials { Target = proxyUri.DnsSafeHost };
+                    credential = new Credential { Target = proxyUri.DnsSafeHost };
                     if (credential.Exists() && credential.Load())
                     {
                         return credential;
                     }
 
-                    credential = new ICredentials { Target = proxyUri.Host };
+                    credential = new Credential { Target = proxyUri.Host };
                     if (credential.Exists() && credential.Load())
                     {
                         return credential;

@@ -46,12 +46,12 @@ public static class IDSExtensions
         }
 
         // A missing or unparsable SessionType counts as not secure rather than an error.
-        if (!user.TryGetEnumParameterValue<IDSService.SessionType>("SessionType", out var sesionType))
+        if (!user.TryGetEnumParameterValue<IDSService.SessionType>("SessionType", out var sessionType))
         {
             return false;
         }
 
-        return sesionType == IDSService.SessionType.SecureClient || sesionType == IDSService.SessionType.SecureWeb;
+        return sessionType == IDSService.SessionType.SecureClient || sessionType == IDSService.SessionType.SecureWeb;
     }
 
     internal static IDSService.IDS_ExternalProviderType ToIdsContract(this IDSExternalProviderType type)

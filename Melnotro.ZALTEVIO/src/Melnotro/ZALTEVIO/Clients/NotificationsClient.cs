@@ -95,9 +95,9 @@ namespace Melnotro.ZALTEVIO.Clients
             return client.GetPluginStatusesAsync(sessionId);
         }
 
-        private void Initialize(Uri serivceUrl, TimeSpan? timeout = null)
+        private void Initialize(Uri serviceUrl, TimeSpan? timeout = null)
         {
-            client = ClientFactory.CreateClient<NotificationsServiceSoapClient>(serivceUrl, timeout);
+            client = ClientFactory.CreateClient<NotificationsServiceSoapClient>(serviceUrl, timeout);
             // Default endpoint behaviors are applied after the client is created, before any call
             // is made.
             ClientUtils.SetDefaultBehaviors(client.Endpoint, nameof(NotificationsClient));

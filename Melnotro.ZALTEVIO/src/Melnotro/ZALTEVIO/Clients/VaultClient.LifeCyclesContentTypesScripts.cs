@@ -359,20 +359,20 @@ namespace Melnotro.ZALTEVIO.Clients
             // with a single-threaded synchronization context can deadlock if the awaited call
             // needs that context to resume.
             response.Wait();
-            var vaultIrec = response.Result;
+            var vaultRecordResponse = response.Result;
             // A missing Vault record is checked before MethodResult, so an empty response fails
             // with a clear message rather than being read further.
-            if (vaultIrec.Vault == null)
+            if (vaultRecordResponse.Vault == null)
             {
                 throw new ApplicationException("Failed to receive response from server");
             }
-            if (!vaultIrec.MethodResult.Success)
+            if (!vaultRecordResponse.MethodResult.Success)
             {
-                ProcessAluResultException(vaultIrec.MethodResult);
+                ProcessAluResultException(vaultRecordResponse.MethodResult);
             }
             // We *do not cache* this since we might be calling it to account for Software Vault changes,
             // which obviously would not be desireable if we cached this for 10 minutes
-            return new VaultInfo(vaultIrec.Vault);
+            return new VaultInfo(vaultRecordResponse.Vault);
         }
 
         /// <summary>

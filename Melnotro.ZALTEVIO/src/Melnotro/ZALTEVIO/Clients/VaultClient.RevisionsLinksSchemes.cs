@@ -175,10 +175,10 @@ public partial class VaultClient : MemCachedClient<VaultClient>, IVault, IVaultT
     {
         // The list goes to the service in a single call, whatever its size. No paging or splitting
         // happens on the way out.
-        var getResponse = await CreateClient().UsingAsync(c => c.UpdateALU_ItemRevisionsAsync(VaultApiVersion, options, itemRevisionList.ItemRevisionList, SessionId));
+        var updateResponse = await CreateClient().UsingAsync(c => c.UpdateALU_ItemRevisionsAsync(VaultApiVersion, options, itemRevisionList.ItemRevisionList, SessionId));
         // Edit calls are checked with the edit-result variant, not CheckResult, because their
         // MethodResult is a per-record result list.
-        CheckEditResultList(getResponse.MethodResult);
+        CheckEditResultList(updateResponse.MethodResult);
     }
 
     /// <summary>

@@ -376,8 +376,8 @@ namespace Melnotro.ZALTEVIO.Clients
                 using (var fs = File.OpenRead(file))
                 {
                     request.ContentLength = fs.Length;
-                    using (var sr = request.GetRequestStream())
-                        fs.CopyTo(sr);
+                    using (var requestStream = request.GetRequestStream())
+                        fs.CopyTo(requestStream);
                 }
 
                 // Any status other than OK throws with the status description. Only an OK body is

@@ -106,12 +106,12 @@ namespace ZALTEVIO.Vault.Scripts
             {
                 using (var xmlTextReader = new XmlSanitizingTextReader(reader))
                 {
-                    var daseXmlContent = new XmlDocument();
-                    daseXmlContent.Load(xmlTextReader);
+                    var scriptXmlDocument = new XmlDocument();
+                    scriptXmlDocument.Load(xmlTextReader);
 
-                    VaultScriptXmlUpdater.UpdateLegacyNodesForExecuteScript(daseXmlContent, out ignoredItemNodes);
+                    VaultScriptXmlUpdater.UpdateLegacyNodesForExecuteScript(scriptXmlDocument, out ignoredItemNodes);
 
-                    using (var nodeReader = new XmlNodeReader(daseXmlContent))
+                    using (var nodeReader = new XmlNodeReader(scriptXmlDocument))
                     {
                         var xmlSerializer = new XmlSerializer(typeof(VaultScript));
                         script = (VaultScript)xmlSerializer.Deserialize(nodeReader);
@@ -257,9 +257,9 @@ namespace ZALTEVIO.Vault.Scripts
             {
                 // Child names are collected first; one group is created per child, and each group
                 // reads its own content from the shared reader.
-                var retval = reader.ReadChildElementNames();
+                var childElementNames = reader.ReadChildElementNames();
 
-                foreach (var nodeName in retval)
+                foreach (var nodeName in childElementNames)
                 {
                     AtomicCommandGroup group = AddCommandGroup(string.Empty);
                     group.ReadXml(reader);

@@ -289,11 +289,11 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
         }
 
         private static async Task<IDSLoginResult> ValidateSessionAsync(
-            Func<Task<IDSService.GetSessionInfoResponse>> lambda, string sessionId)
+            Func<Task<IDSService.GetSessionInfoResponse>> getSessionInfo, string sessionId)
         {
           // An empty session id is rejected before the service is ever called.
           EnsureSessionId(sessionId);
-          var loginResult = (await lambda())?.LoginResult;
+          var loginResult = (await getSessionInfo())?.LoginResult;
           if (loginResult is null)
           {
               return null;
@@ -304,10 +304,10 @@ namespace Melnotro.ZALTEVIO.Clients.Ids
         }
 
         private static IDSLoginResult ValidateSession(
-            Func<IDSService.GetSessionInfoResponse> lambda, string sessionId)
+            Func<IDSService.GetSessionInfoResponse> getSessionInfo, string sessionId)
         {
             EnsureSessionId(sessionId);
-            var loginResult = lambda()?.LoginResult;
+            var loginResult = getSessionInfo()?.LoginResult;
             if (loginResult is null)
             {
                 return null;

@@ -19,9 +19,9 @@ namespace Melnotro.ZALTEVIO.Data.IDS
         /// </summary>
         internal IDS_GroupMembershipFilter GroupMembershipFilter { get; }
 
-        internal IDSGroupMembershipFilter(IDS_GroupMembershipFilter groupMemberhipFilter)
+        internal IDSGroupMembershipFilter(IDS_GroupMembershipFilter groupMembershipFilter)
         {
-            GroupMembershipFilter = groupMemberhipFilter;
+            GroupMembershipFilter = groupMembershipFilter;
         }
         #endregion
 

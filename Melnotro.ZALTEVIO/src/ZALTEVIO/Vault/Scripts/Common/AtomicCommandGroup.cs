@@ -145,9 +145,9 @@ namespace ZALTEVIO.Vault.Scripts.Common
 
             if (reader.ReadToFollowing("Commands"))
             {
-                var retval = reader.ReadChildElementNames();
+                var childElementNames = reader.ReadChildElementNames();
 
-                foreach (var nodeName in retval)
+                foreach (var nodeName in childElementNames)
                 {
                     // Command types are resolved by their class name (the element name) in this
                     // assembly. Names that don't resolve are skipped, and their content is not read here.

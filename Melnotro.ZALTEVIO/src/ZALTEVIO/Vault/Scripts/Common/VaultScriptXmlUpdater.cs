@@ -228,12 +228,12 @@ namespace ZALTEVIO.Vault.Scripts.Common
         /// Renames a link record and declares the xsi and xsd namespaces on it, then renames its
         /// link parameters.
         /// </summary>
-        private static void FixWrongXmlFormatForItemLink(XmlNode revisionNode)
+        private static void FixWrongXmlFormatForItemLink(XmlNode itemLinkNode)
         {
             Dictionary<string, string> attributes = new Dictionary<string, string>();
             attributes.Add("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
             attributes.Add("xmlns:xsd", "http://www.w3.org/2001/XMLSchema");
-            var renamedNode = RenameElement(revisionNode, nameof(VaultService.ALU_ItemLink), attributes);
+            var renamedNode = RenameElement(itemLinkNode, nameof(VaultService.ALU_ItemLink), attributes);
             if (renamedNode == null)
                 return;
 
@@ -248,12 +248,12 @@ namespace ZALTEVIO.Vault.Scripts.Common
             }
         }
 
-        private static void FixWrongXmlFormatForItemRevisionLink(XmlNode revisionNode)
+        private static void FixWrongXmlFormatForItemRevisionLink(XmlNode itemRevisionLinkNode)
         {
             Dictionary<string, string> attributes = new Dictionary<string, string>();
             attributes.Add("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
             attributes.Add("xmlns:xsd", "http://www.w3.org/2001/XMLSchema");
-            var renamedNode = RenameElement(revisionNode, nameof(VaultService.ALU_ItemRevisionLink), attributes);
+            var renamedNode = RenameElement(itemRevisionLinkNode, nameof(VaultService.ALU_ItemRevisionLink), attributes);
             if (renamedNode == null)
                 return;
 
@@ -424,7 +424,7 @@ namespace ZALTEVIO.Vault.Scripts.Common
             }
         }
 
-        private static void UpdateLegacyNodesForScriptCommanddAssignTags(XmlNode scriptCommandNode)
+        private static void UpdateLegacyNodesForScriptCommandAssignTags(XmlNode scriptCommandNode)
         {
             var records = scriptCommandNode.SelectNodes("./Records/item");
             if (records == null)
@@ -497,7 +497,7 @@ namespace ZALTEVIO.Vault.Scripts.Common
             }
             else if (classType ==  typeof(Melnotro.ZALTEVIO.Vault.Scripts.Commands.Assign.ScriptCommandAssignTags))
             {
-                UpdateLegacyNodesForScriptCommanddAssignTags(renamedNode);
+                UpdateLegacyNodesForScriptCommandAssignTags(renamedNode);
             }
             else if (classType ==  typeof(Melnotro.ZALTEVIO.Vault.Scripts.Commands.Delete.ScriptCommandDeleteItemLink))
             {

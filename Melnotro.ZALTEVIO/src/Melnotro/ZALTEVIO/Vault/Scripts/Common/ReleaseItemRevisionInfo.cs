@@ -153,15 +153,15 @@ public class ReleaseItemRevisionInfo : IXmlSerializable
 
         // The revision is written as a zero- or one-element list, so an empty UpdateItemRevision
         // element means there was no revision.
-        var releaseItemRefisions = new VaultService._ALU_ItemRevisionList();
+        var releaseItemRevisions = new VaultService._ALU_ItemRevisionList();
         if (_itemRevision != null)
         {
-            releaseItemRefisions.Add(_itemRevision);
+            releaseItemRevisions.Add(_itemRevision);
         }
 
         writer.WriteStartElement("UpdateItemRevision");
         xmlSer = new XmlSerializer(typeof(VaultService.ALU_ItemRevision));
-        foreach (var rev in releaseItemRefisions)
+        foreach (var rev in releaseItemRevisions)
         {
             xmlSer.Serialize(writer, rev);
         }
