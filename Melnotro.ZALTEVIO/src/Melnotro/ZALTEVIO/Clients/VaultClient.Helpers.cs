@@ -118,13 +118,11 @@ public partial class VaultClient : MemCachedClient<VaultClient>, IVault, IVaultT
         // Version 2 is chosen whenever the service reports a Catalog2 address, and that address
         // then wins over the older one. For example, with CatalogServiceURL set and
         // Catalog2ServiceURL empty, the version is 1 and the older address is returned.
-        _partCatalogVersion = string.IsNullOrEmpty(aluResult.Catalog2ServiceURL) ? 1 : 2;
+        _partCatalogVersion = string.IsNullOrEmpty(aluResult.Catalog2ServiceURL) ? Utils.PartCatalog1 : Utils.PartCatalog2;
 
-        var urlProperty = string.IsNullOrEmpty(aluResult.Catalog2ServiceURL) 
+        return string.IsNullOrEmpty(aluResult.Catalog2ServiceURL) 
             ? aluResult.CatalogServiceURL 
             : aluResult.Catalog2ServiceURL;
-
-        return urlProperty;
     }
 
     private VaultEditResultList ToVaultEditResultList(ALU_EditResultList aluEditResultList)

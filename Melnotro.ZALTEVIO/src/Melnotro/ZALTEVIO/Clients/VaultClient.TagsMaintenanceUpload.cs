@@ -115,7 +115,7 @@ namespace Melnotro.ZALTEVIO.Clients
             // A server that advertises MergeTagsSupport merges in one call. Otherwise only the
             // item-tag links are re-pointed to the target, using an IN clause over the source
             // GUIDs.
-            if (VaultInfo.Parameters.Contains("MergeTagsSupport"))
+            if (VaultInfo.Parameters.Contains(Constants.VaultFeatures.MergeTagsFeatureSupport))
             {
                 var sourceGuids = new VaultService._StringList();
                 sourceGuids.AddRange(sourceTagGuids);

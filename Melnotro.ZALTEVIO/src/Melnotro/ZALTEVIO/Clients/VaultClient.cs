@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Behaviors;
 using System.ServiceModel.Channels;
 using Melnotro.ZALTEVIO.Vault;
+using Melnotro.ZALTEVIO.Vault.Helpers;
 using Melnotro.ZALTEVIO.Data.Vault;
 using Melnotro.ZALTEVIO.SessionManagement.Helpers;
 using Melnotro.ZALTEVIO.Common;
@@ -72,7 +73,7 @@ namespace Melnotro.ZALTEVIO.Clients
                 if (pcUrl == "")
                 {
                     pcUrl = PartCatalogUriDefault;
-                    _partCatalogVersion = 2;
+                    _partCatalogVersion = Utils.PartCatalog2;
                 }
                 return pcUrl;
             }
@@ -344,7 +345,7 @@ namespace Melnotro.ZALTEVIO.Clients
             }
 
             var response = await CreateClient()
-                .UsingAsync(c => c.ISSetACLEntriesAsync(SessionId, objectId, objectType, applyToChildren, aclEntries, true, 1, setPayloadShared, isPayloadShared, vaultRequestOptions));
+                .UsingAsync(c => c.ISSetACLEntriesAsync(SessionId, objectId, objectType, applyToChildren, aclEntries, true, ACLSharingControl.Collaborators, setPayloadShared, isPayloadShared, vaultRequestOptions));
 
             return response.UpdateResult;
         }
@@ -537,14 +538,14 @@ namespace Melnotro.ZALTEVIO.Clients
                 // Each lookup is scoped to the parent found or planned on the previous step. Once
                 // a folder in the chain is missing, later lookups pass a parent that does not
                 // exist on the server yet.
-                VaultFolder folder = await GetFolderByHridAsync(token, parentFolder); // GeneralFolder
+                VaultFolder folder = await GetFolderByHridAsync(token, parentFolder); // GenericFolder
                 if (folder == null)
                 {
                     // A missing ancestor is created with this fixed type guid and a fresh
                     // upper-case guid. The guid is assigned here so the next token can name it as
                     // ParentFolderGuid before anything is sent. For "A/B/C" with only A present, B
                     // is queued under A's guid and C becomes the target under B's.
-                    parentFolder = new VaultFolder(token, "28E8A24F-56A4-4384-93B1-BEC0FB2687AD", false)
+                    parentFolder = new VaultFolder(token, FolderTypeGuid.GenericFolder, false)
                     {
                         Guid = NewGuid(),
                         ParentFolderGuid = parentFolder == null ? "" : parentFolder.Guid

@@ -150,7 +150,7 @@ namespace Melnotro.ZALTEVIO.Projects
             // other source is ignored. If the array is null, or no parameter matches, the result
             // is null, and the first match wins.
             return item.Parameters?.FirstOrDefault(r =>
-                        r.PARAMETERNAME == "ProjectPreviewItemRevisionGuid" &&
+                        r.PARAMETERNAME == ProjectConsts.PreviewItemRevisionGuidParameterName &&
                         r.PARAMETERSOURCE == (int)ProjectParameterSource.AutoInternal)?.PARAMETERVALUE;
         }
   }

@@ -212,7 +212,7 @@ namespace Melnotro.ZALTEVIO.Clients.LwTasks
             // value.
             if (!string.IsNullOrEmpty(globalSessionId))
             {
-                message.Headers.Add("X-ALUGSID", globalSessionId);
+                message.Headers.Add(LwTasksConstants.GlobalSessionIdHeader, globalSessionId);
             }
         }
     }

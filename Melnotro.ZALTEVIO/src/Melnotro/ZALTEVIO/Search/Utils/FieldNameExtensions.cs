@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
+using Melnotro.ZALTEVIO.Vault;
 
 namespace Melnotro.ZALTEVIO.Search.Utils
 {
@@ -23,17 +24,17 @@ namespace Melnotro.ZALTEVIO.Search.Utils
                 return fieldName;
 
             // footer, extend to control unescapement
-            if (decodedValue.EndsWith("DD420E8DDD8B445E911A0601BB2B6D53"))
+            if (decodedValue.EndsWith(VaultConstants.FieldName.FacetSuffix))
             {
                 // Only one footer is ever stripped; the first suffix is checked before the second.
-                return decodedValue.Substring(0, decodedValue.Length - "DD420E8DDD8B445E911A0601BB2B6D53".Length);
+                return decodedValue.Substring(0, decodedValue.Length - VaultConstants.FieldName.FacetSuffix.Length);
             }
 
             // for compatibility
-            if (decodedValue.EndsWith("C623975962814A5FAAD7FA1CD85DA0DB"))
+            if (decodedValue.EndsWith(VaultConstants.FieldName.NonFacetSuffix))
             {
                 return decodedValue.Substring(0,
-                    decodedValue.Length - "C623975962814A5FAAD7FA1CD85DA0DB".Length);
+                    decodedValue.Length - VaultConstants.FieldName.NonFacetSuffix.Length);
             }
 
             return decodedValue;
@@ -51,13 +52,13 @@ namespace Melnotro.ZALTEVIO.Search.Utils
             }
 
             //footer, no enability change
-            if (parameterName.EndsWith("DD420E8DDD8B445E911A0601BB2B6D53"))
+            if (parameterName.EndsWith(VaultConstants.FieldName.FacetSuffix))
             {
                 return parameterName;
             }
 
             //footer, do not perform escapement
-            if (parameterName.EndsWith("C623975962814A5FAAD7FA1CD85DA0DB"))
+            if (parameterName.EndsWith(VaultConstants.FieldName.NonFacetSuffix))
             {
                 return parameterName;
             }
@@ -75,12 +76,12 @@ namespace Melnotro.ZALTEVIO.Search.Utils
             {
                 // System fields get the second footer with no hex escaping, so the name itself
                 // stays readable.
-                return parameterName + "C623975962814A5FAAD7FA1CD85DA0DB";
+                return parameterName + VaultConstants.FieldName.NonFacetSuffix;
             }
 
             // The footer is added before encoding, so any special characters in it would be
             // encoded too; the footer is letters and digits, so it stays as is.
-            return (parameterName + "DD420E8DDD8B445E911A0601BB2B6D53").ToHexEncodedSpecialChars();
+            return (parameterName + VaultConstants.FieldName.FacetSuffix).ToHexEncodedSpecialChars();
         }
 
         private static string ToHexEncodedSpecialChars(this string value)

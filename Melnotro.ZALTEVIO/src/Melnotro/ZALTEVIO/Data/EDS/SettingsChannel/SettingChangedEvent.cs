@@ -1,3 +1,5 @@
+using Melnotro.ZALTEVIO.Notifications;
+
 namespace Melnotro.ZALTEVIO.Data.EDS.SettingsChannel;
 
 public sealed class SettingChangedEvent
@@ -5,7 +7,7 @@ public sealed class SettingChangedEvent
     public SettingChangedEvent()
     {
         // Every instance gets this fixed identifier, and with no setter it never changes.
-        EventType = "F5E6C398-A077-49BE-A470-DD86748AF4AC";
+        EventType = EventTypeCommonGuid.SettingChanged;
     }
 
     public string EventType { get; }
