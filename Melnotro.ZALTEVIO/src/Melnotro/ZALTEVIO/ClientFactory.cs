@@ -151,9 +151,7 @@ namespace Melnotro.ZALTEVIO
             ServiceEndpoint serviceEndpoint = GetServiceEndpoint<TChannel>(binding, endpointAddress, endpointBehaviors, transferMode, timeout);
             // The factory cache uses the same key, so a cached factory always wraps the endpoint
             // built for that key, unless that endpoint was evicted and rebuilt separately.
-            ChannelFactory<TChannel> factory = GetChannelFactory<TChannel>(serviceEndpoint, endpointBehaviors, transferMode, timeout);
-
-            return factory;
+            return GetChannelFactory<TChannel>(serviceEndpoint, endpointBehaviors, transferMode, timeout);
         }
 
         /// <summary>

@@ -355,8 +355,7 @@ namespace Melnotro.ZALTEVIO
             }
             
             // Doubles single quotes for SQL string literals, e.g. O'Brien becomes O''Brien.
-            string convertedValue = value.Replace("'", "''");
-            return convertedValue;
+            return value.Replace("'", "''");
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace ZALTEVIO.Extensions
         /// </summary>
         public static Task ForEachAsync<T>(this IEnumerable<T> source, Func<T, Task> body)
         {
-            var result = source.Select(body);
-            return Task.WhenAll(result);
+            return Task.WhenAll(source.Select(body));
         }
     }
 }

@@ -948,9 +948,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var response =
                 await _idsServiceAccessor.InvokeAsync(c => c.GetSpaceAsync(apiVersion, spaceGuid));
 
-            var space = response?.Space;
-
-            return space;
+            return response?.Space;
         }
 
         public async Task<SpaceInfo> GetSpaceByDomainAsync(string domain)

@@ -392,7 +392,7 @@ namespace Melnotro.ZALTEVIO.Clients
             {
                 // This runs on every page, so each request carries the same option set with
                 // SupportOwnerAclType.
-                var options = EnsureOptionsAdded((VaultRequestOptions?)null, VaultRequestOption.SupportOwnerAclType);
+                var options = EnsureOptionsAdded(null, VaultRequestOption.SupportOwnerAclType);
                 var request = new VaultService.GetALU_ComponentsRequest(VaultApiVersion, filter, inputCursor, options, SessionId);
                 var response = await CreateClient().UsingAsync(_ =>
                     _.GetALU_ComponentsAsync(request));

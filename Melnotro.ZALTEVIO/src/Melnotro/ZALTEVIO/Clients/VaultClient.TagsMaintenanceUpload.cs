@@ -362,8 +362,7 @@ namespace Melnotro.ZALTEVIO.Clients
 
         private void UploadFile(string vaultServiceUrl, string fileName, string contentType, int timeOut, ScriptExecuteResult scriptResult)
         {
-            var file = fileName;
-            if (File.Exists(file))
+            if (File.Exists(fileName))
             {
                 var request = (HttpWebRequest)WebRequest.Create(vaultServiceUrl);
                 request.Timeout = timeOut;
@@ -373,7 +372,7 @@ namespace Melnotro.ZALTEVIO.Clients
                 // is opened, or the upload of the body fails.
                 request.AllowWriteStreamBuffering = false;
 
-                using (var fs = File.OpenRead(file))
+                using (var fs = File.OpenRead(fileName))
                 {
                     request.ContentLength = fs.Length;
                     using (var requestStream = request.GetRequestStream())

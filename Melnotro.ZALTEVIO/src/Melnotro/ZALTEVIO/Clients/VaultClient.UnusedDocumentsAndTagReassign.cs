@@ -64,7 +64,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var assignmentTasks = itemTagsList.Select(AssignItemTagsAsync).Take(3).ToArray();
             while(assignmentTasks.Any())
             {
-                await Task.WhenAll(assignmentTasks.ToArray()).ConfigureAwait(false);
+                await Task.WhenAll(assignmentTasks).ConfigureAwait(false);
                 // The finished batches must be removed before reselecting, otherwise the same
                 // first three batches would be submitted again and the loop would never end.
                 itemTagsList.RemoveRange(0, assignmentTasks.Length);

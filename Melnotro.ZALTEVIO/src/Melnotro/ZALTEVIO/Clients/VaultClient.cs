@@ -378,7 +378,7 @@ namespace Melnotro.ZALTEVIO.Clients
             imageKeyList.AddRange(imageKeys);
 
             var response = await CreateClient().
-                UsingAsync(c => c.GetALU_ImageDownloadURLsAsync(VaultApiVersion, imageKeyList, (VaultService._StringList)null, SessionId));
+                UsingAsync(c => c.GetALU_ImageDownloadURLsAsync(VaultApiVersion, imageKeyList, null, SessionId));
 
             // An empty result list is treated as a failure, even when Success is true.
             if (!response.MethodResult.Success || response.MethodResult.Results.Count == 0)
