@@ -39,7 +39,7 @@ namespace Melnotro.ZALTEVIO.Clients
 			// rather than throwing.
 			var body = JObject.FromObject(userStateDto, JsonSerializer);
 
-			var httpRequestMessage = BuildPostRequestMessage("SetUserState", SessionId, body);
+			var httpRequestMessage = BuildPostRequestMessage(InUseEndpoints.SetUserState, SessionId, body);
 
 			return await ExecuteHttpCallAsync<StatesResponse>(httpRequestMessage, cancellationToken);
 		}
@@ -57,7 +57,7 @@ namespace Melnotro.ZALTEVIO.Clients
 		{
 			var body = JObject.FromObject(stateRequest, JsonSerializer);
 
-			var httpRequestMessage = BuildPostRequestMessage("GetStates", SessionId, body);
+			var httpRequestMessage = BuildPostRequestMessage(InUseEndpoints.GetStates, SessionId, body);
 
 			return await ExecuteHttpCallAsync<StatesResponse>(httpRequestMessage, cancellationToken);
 		}

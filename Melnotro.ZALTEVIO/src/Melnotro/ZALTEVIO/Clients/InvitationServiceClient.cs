@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
 using Melnotro.ZALTEVIO.Clients.RestClient;
 using Melnotro.ZALTEVIO.Contracts.InvitationService;
+using Melnotro.ZALTEVIO.Contracts.NotificationsService;
 using Melnotro.ZALTEVIO.Contracts.InvitationService.DTO;
 using Melnotro.Sdk.DxpAppServer.Contracts.InvitationService;
 using Newtonsoft.Json.Linq;
@@ -81,7 +82,7 @@ namespace Melnotro.ZALTEVIO.Clients
                 ValidUntil = validUntil
             };
             var body = new JObject(new JProperty("request", JToken.FromObject(joinAccountRequest)));
-            var httpRequestMessage = BuildPostRequestMessage("/JoinAccountRequests", sessionId, body);
+            var httpRequestMessage = BuildPostRequestMessage(InvitationServiceEndpoints.JoinAccountRequests, sessionId, body);
             return await ExecuteHttpCallAsync<string>(httpRequestMessage).ConfigureAwait(false);
         }
 
@@ -127,7 +128,7 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<string> JoinPublicSpaceAsync(string sessionId, DTOJoinPublicSpaceRequest request)
         {
             var body = new JObject(new JProperty("request", JToken.FromObject(request)));
-            var httpRequestMessage = base.BuildPostRequestMessage("/JoinPublicSpace", sessionId, body);
+            var httpRequestMessage = base.BuildPostRequestMessage(InvitationServiceEndpoints.JoinPublicSpace, sessionId, body);
             return await ExecuteHttpCallAsync<string>(httpRequestMessage).ConfigureAwait(false);
         }
 
@@ -136,7 +137,7 @@ namespace Melnotro.ZALTEVIO.Clients
             // The filter parameters travel in a POST body under a named property, because a GET
             // request would carry no body.
             var body = new JObject(new JProperty("joinWorkspaceRequestParameters", JToken.FromObject(joinWorkspaceRequestParameters)));
-            var httpRequestMessage = base.BuildPostRequestMessage("/JoinWorkspaceRequests", sessionId, body);
+            var httpRequestMessage = base.BuildPostRequestMessage(InvitationServiceEndpoints.JoinWorkspaceRequests, sessionId, body);
             return await ExecuteHttpCallAsync<List<DTOJoinWorkspaceRequestInfo>>(httpRequestMessage).ConfigureAwait(false);
         }
 
@@ -145,7 +146,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var body = new JObject(new JProperty("closeJoinWorkspaceRequestParameters", JToken.FromObject(closeJoinWorkspaceRequestParameters)));
             // This DELETE carries a JSON body, unlike the other DELETE calls, which put their
             // parameters in the URL.
-            var httpRequestMessage = base.BuildDeleteRequestMessage("/JoinWorkspaceRequests", sessionId, body);
+            var httpRequestMessage = base.BuildDeleteRequestMessage(InvitationServiceEndpoints.JoinWorkspaceRequests, sessionId, body);
             return await ExecuteHttpCallAsync<List<DTOJoinWorkspaceRequestInfo>>(httpRequestMessage).ConfigureAwait(false);
         }
     }

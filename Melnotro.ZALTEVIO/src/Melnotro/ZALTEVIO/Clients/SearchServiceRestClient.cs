@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Melnotro.ZALTEVIO.Clients.Interfaces;
 using Melnotro.ZALTEVIO.Clients.RestClient;
+using Melnotro.ZALTEVIO.Contracts.SearchService;
 using Melnotro.ZALTEVIO.Contracts.SearchService.DTO.Contributors;
 using Melnotro.ZALTEVIO.Contracts.SearchService.DTO.Search.Response;
 using Melnotro.ZALTEVIO.Contracts.SearchService.Messages;
@@ -119,7 +120,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var jsonHolder = new JObject(new JProperty("request", jsonRequest));
             // Sent through the report-style builder rather than POST. The body is the wrapped
             // request.
-            HttpRequestMessage message = BuildReportRequestMessage("/searchasync", sessionId, jsonHolder);
+            HttpRequestMessage message = BuildReportRequestMessage(SearchEndpoints.SearchAsync, sessionId, jsonHolder);
 
             var result = await ExecuteHttpCallAsync<SearchResponse>(message, cancellationToken);
             return result;
@@ -136,7 +137,7 @@ namespace Melnotro.ZALTEVIO.Clients
             // Same "request" wrapper and type-named serializer as search, sent as PUT.
             var reqData = new JObject(new JProperty("request", JToken.FromObject(request, JsonSerializer)));
 
-            var message = BuildPutRequestMessage("/acl/refreshasync", sessionId, reqData);
+            var message = BuildPutRequestMessage(SearchEndpoints.AclRefreshAsync, sessionId, reqData);
             var result = await ExecuteHttpCallAsync<RefreshAclResponse>(message);
             return result;
         }
@@ -154,7 +155,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var jsonSerializer = JsonSerializer.Create(CleanJsonSettings);
             var jObject = JObject.FromObject(new RegisterContributorRequest { Contributor = contributor }, jsonSerializer);
 
-            var message = BuildPostRequestMessage("/contributor", sessionId, jObject);
+            var message = BuildPostRequestMessage(SearchEndpoints.Contributor, sessionId, jObject);
 
             var result =
                 await ExecuteHttpCallAsync<RegisterContributorResponse>(message);
@@ -178,7 +179,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var jsonSerializer = JsonSerializer.Create(CleanJsonSettings);
             var reqData = JObject.FromObject(jRequest, jsonSerializer);
 
-            var message = BuildPutRequestMessage("/index", sessionId, reqData);
+            var message = BuildPutRequestMessage(SearchEndpoints.Index, sessionId, reqData);
             // Rebuilding an index can run for a long time, so this request alone has no timeout.
             // Only the cancellation support of the base call can stop it.
             message.SetTimeout(Timeout.InfiniteTimeSpan);
@@ -203,7 +204,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var jsonSerializer = JsonSerializer.Create(CleanJsonSettings);
             var reqData = JObject.FromObject(jRequest, jsonSerializer);
 
-            var message = BuildPostRequestMessage("/index", sessionId, reqData);
+            var message = BuildPostRequestMessage(SearchEndpoints.Index, sessionId, reqData);
             // Builds can run long as well, so there is no timeout here either.
             message.SetTimeout(Timeout.InfiniteTimeSpan);
 
@@ -223,7 +224,7 @@ namespace Melnotro.ZALTEVIO.Clients
             var jsonSerializer = JsonSerializer.Create(CleanJsonSettings);
             var reqData = JObject.FromObject(jRequest, jsonSerializer);
 
-            var message = BuildPostRequestMessage("/index/fields", sessionId, reqData);
+            var message = BuildPostRequestMessage(SearchEndpoints.IndexFields, sessionId, reqData);
 
             var result =
                 await ExecuteHttpCallAsync<AddIndexFieldsResponse>(message);
@@ -329,7 +330,7 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             JToken jsonRequest = JToken.FromObject(request, JsonSerializer);
             var jsonHolder = new JObject(new JProperty("request", jsonRequest));
-            HttpRequestMessage message = BuildReportRequestMessage("/countasync", sessionId, jsonHolder);
+            HttpRequestMessage message = BuildReportRequestMessage(SearchEndpoints.CountAsync, sessionId, jsonHolder);
 
             // The task is returned directly, with no async state machine, so exceptions thrown
             // while building the message throw synchronously instead of faulting the task.

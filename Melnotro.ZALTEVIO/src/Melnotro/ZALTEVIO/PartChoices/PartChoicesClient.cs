@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using PartCatalogService;
 using Melnotro.ZALTEVIO.Clients.RestClient;
+using Melnotro.ZALTEVIO.Contracts.PartChoices;
 using Newtonsoft.Json.Linq;
 
 
@@ -27,7 +28,7 @@ namespace Melnotro.ZALTEVIO.PartChoices
                 PartChoiceChanges = partChoiceChanges.ToArray()
             });
 
-            var request = BuildPostRequestMessage("Upsert", sessionId, content);
+            var request = BuildPostRequestMessage(PartChoicesEndpoints.Upsert, sessionId, content);
             await ExecuteHttpCallAsync(request).ConfigureAwait(false);
         }
 
@@ -41,7 +42,7 @@ namespace Melnotro.ZALTEVIO.PartChoices
             });
 
             // Only this call also sends the global session id.
-            var request = BuildPostRequestMessage("ComponentDynamicData/Get", sessionId, globalSessionId,  content);
+            var request = BuildPostRequestMessage(PartChoicesEndpoints.GetComponentDynamicData, sessionId, globalSessionId,  content);
 
             return await ExecuteHttpCallAsync<List<ComponentDynamicData>>(request).ConfigureAwait(false);
         }
@@ -55,14 +56,14 @@ namespace Melnotro.ZALTEVIO.PartChoices
                 Components = components.ToArray(),
             });
 
-            var request = BuildPostRequestMessage("Get", sessionId, content);
+            var request = BuildPostRequestMessage(PartChoicesEndpoints.Get, sessionId, content);
 
             return await ExecuteHttpCallAsync<List<PartChoice>>(request).ConfigureAwait(false);
         }
 
         public async Task<PartChoicesMode> GetPartChoicesMode(string sessionId)
         {
-            var request = BuildGetRequestMessage("Mode", sessionId, "application/json");
+            var request = BuildGetRequestMessage(PartChoicesEndpoints.GetMode, sessionId, "application/json");
             var response = await ExecuteHttpCallAsync<PartChoicesModeResponse>(request).ConfigureAwait(false);
             // A null response body throws here.
             return response.Mode;
