@@ -47,8 +47,8 @@ namespace Melnotro.ZALTEVIO.Clients
             // An empty cursor requests the first page only. No further pages are fetched here.
             var request = new VaultService.GetALU_LifeCycleStagesRequest(VaultApiVersion, filter, string.Empty, options, SessionId);
 
-            var response = await CreateClient().UsingAsync(_ =>
-                 _.GetALU_LifeCycleStagesAsync(request)
+            var response = await CreateClient().UsingAsync(c =>
+                 c.GetALU_LifeCycleStagesAsync(request)
             );
             CheckResult(response.MethodResult);
             return new VaultLifeCycleStageList(response.Records);
@@ -62,8 +62,8 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<VaultLifeCycleStateList> GetLifeCycleStatesAsync(string? filter, VaultRequestOptions? options = null)
         {
             var request = new VaultService.GetALU_LifeCycleStatesRequest(VaultApiVersion, filter, string.Empty, options, SessionId);
-            var response = await CreateClient().UsingAsync(_ =>
-                _.GetALU_LifeCycleStatesAsync(request));
+            var response = await CreateClient().UsingAsync(c =>
+                c.GetALU_LifeCycleStatesAsync(request));
             CheckResult(response.MethodResult);
             return new VaultLifeCycleStateList(response.Records);
         }
@@ -98,8 +98,8 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<VaultLifeCycleStateTransitionList> GetLifeCycleStateTransitionsAsync(string filter, VaultRequestOptions? options = null)
         {
             var request = new VaultService.GetALU_LifeCycleStateTransitionsRequest(VaultApiVersion, filter, string.Empty, options, SessionId);
-            var response = await CreateClient().UsingAsync(_ =>
-                _.GetALU_LifeCycleStateTransitionsAsync(request)
+            var response = await CreateClient().UsingAsync(c =>
+                c.GetALU_LifeCycleStateTransitionsAsync(request)
             );
             CheckResult(response.MethodResult);
             return new VaultLifeCycleStateTransitionList(response.Records);
@@ -121,8 +121,8 @@ namespace Melnotro.ZALTEVIO.Clients
             do
             {
                 var request = new VaultService.GetALU_LifeCycleStateChangesRequest(VaultApiVersion, filter, inputCursor, options, SessionId);
-                var response = await CreateClient().UsingAsync(_ =>
-                    _.GetALU_LifeCycleStateChangesAsync(request)
+                var response = await CreateClient().UsingAsync(c =>
+                    c.GetALU_LifeCycleStateChangesAsync(request)
                 );
                 CheckResult(response.MethodResult);
                 allStateChanges.AddRange(response.Records);
@@ -141,8 +141,8 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="lifeCycleStateChangeList"></param>
         public async Task AddLifeCycleStateChangesAsync(VaultLifeCycleStateChangeList lifeCycleStateChangeList)
         {
-            var response = await CreateClient().UsingAsync(_ =>
-                _.AddALU_LifeCycleStateChangesAsync(VaultApiVersion, null, lifeCycleStateChangeList.LifeCycleStateChangeList, SessionId)
+            var response = await CreateClient().UsingAsync(c =>
+                c.AddALU_LifeCycleStateChangesAsync(VaultApiVersion, null, lifeCycleStateChangeList.LifeCycleStateChangeList, SessionId)
             );
             // Each record in the batch gets its own edit result, and CheckEditResultList inspects
             // the whole list.
@@ -163,8 +163,8 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="contentTypes"></param>
         public async Task AddContentTypesAsync(VaultContentTypeList contentTypes)
         {
-            var resultList = await CreateClient().UsingAsync(_ =>
-                _.AddALU_ContentTypesAsync(VaultApiVersion, null, contentTypes.ContentTypeList, SessionId)
+            var resultList = await CreateClient().UsingAsync(c =>
+                c.AddALU_ContentTypesAsync(VaultApiVersion, null, contentTypes.ContentTypeList, SessionId)
             );
             // Failures are reported per edited record through the edit result list, not through a
             // single MethodResult success flag.
@@ -184,8 +184,8 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="guids"></param>
         public async Task DeleteContentTypesAsync(List<string> guids)
         {
-            var resultList = await CreateClient().UsingAsync(_ =>
-                _.DeleteALU_ContentTypesAsync(VaultApiVersion, guids.ToProxyList<VaultService._StringList>(), null, SessionId)
+            var resultList = await CreateClient().UsingAsync(c =>
+                c.DeleteALU_ContentTypesAsync(VaultApiVersion, guids.ToProxyList<VaultService._StringList>(), null, SessionId)
             );
             ThrowExceptionIfEditResultListFailure(resultList.MethodResult);
 
@@ -197,8 +197,8 @@ namespace Melnotro.ZALTEVIO.Clients
         /// <param name="contentTypes"></param>
         public async Task UpdateContentTypesAsync(VaultContentTypeList contentTypes)
         {
-            var resultList = await CreateClient().UsingAsync(_ =>
-                _.UpdateALU_ContentTypesAsync(VaultApiVersion, null, contentTypes.ContentTypeList, SessionId));
+            var resultList = await CreateClient().UsingAsync(c =>
+                c.UpdateALU_ContentTypesAsync(VaultApiVersion, null, contentTypes.ContentTypeList, SessionId));
             ThrowExceptionIfEditResultListFailure(resultList.MethodResult);
         }
 
@@ -212,8 +212,8 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<VaultContentTypeList> GetContentTypesAsync(string? filter = null, VaultRequestOptions? options = null)
         {
             var request = new VaultService.GetALU_ContentTypesRequest(VaultApiVersion, filter, string.Empty, options, SessionId);
-            var response = await CreateClient().UsingAsync(_ =>
-                _.GetALU_ContentTypesAsync(request)
+            var response = await CreateClient().UsingAsync(c =>
+                c.GetALU_ContentTypesAsync(request)
             );
             CheckResult(response.MethodResult);
             return new VaultContentTypeList(response.Records);
@@ -245,8 +245,8 @@ namespace Melnotro.ZALTEVIO.Clients
                 operationList.Add(o.Operation);
             });
 
-            var resultList = await CreateClient().UsingAsync(_ =>
-                _.GetAreOperationsAllowedAsync(VaultApiVersion, operationList, options, SessionId));
+            var resultList = await CreateClient().UsingAsync(c =>
+                c.GetAreOperationsAllowedAsync(VaultApiVersion, operationList, options, SessionId));
             var result = resultList.MethodResult;
             CheckResult(result);
             return new VaultCheckOperationsAllowedResult(result);
@@ -264,8 +264,8 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             // The session's user must be the current owner of the object. A refusal surfaces
             // through CheckResult.
-            var response = await CreateClient().UsingAsync(_ =>
-                _.ChangeOwnershipAsync(VaultApiVersion, objectGuid, objectType, options, newOwnerGuid, SessionId)
+            var response = await CreateClient().UsingAsync(c =>
+                c.ChangeOwnershipAsync(VaultApiVersion, objectGuid, objectType, options, newOwnerGuid, SessionId)
             );
             CheckResult(response.MethodResult);
         }
@@ -278,7 +278,7 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<int> GetUserOwnedObjectsCountAsync(string userGuid)
         {
             var argument = new VaultService.GetOwnedItemsCountRequest(SessionId, userGuid);
-            var response = await CreateClient().UsingAsync(_ => _.GetUserOwnedItemsCountAsync(argument));
+            var response = await CreateClient().UsingAsync(c => c.GetUserOwnedItemsCountAsync(argument));
             // No result check is made here, so the count is returned as the service sent it.
             return response.OwnedItemsCount;
         }
@@ -294,7 +294,7 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             // An empty object list is sent, which the service treats as "all objects of the
             // current owner", as the method's caution notes.
-            var result = await CreateClient().UsingAsync(_ => _.BatchChangeOwnershipAsync(SessionId, currentOwnerGuid, newOwnerGuid, new VaultService._StringList()));
+            var result = await CreateClient().UsingAsync(c => c.BatchChangeOwnershipAsync(SessionId, currentOwnerGuid, newOwnerGuid, new VaultService._StringList()));
             CheckResult(result.MethodResult);
         }
 
@@ -312,7 +312,7 @@ namespace Melnotro.ZALTEVIO.Clients
             // Only the listed objects are in scope. The list is copied into the proxy type before
             // it is sent.
             objectGuidsArgument.AddRange(objectGuids);
-            var result = await CreateClient().UsingAsync(_=>_.BatchChangeOwnershipAsync(SessionId, currentOwnerGuid, newOwnerGuid, objectGuidsArgument));
+            var result = await CreateClient().UsingAsync(c => c.BatchChangeOwnershipAsync(SessionId, currentOwnerGuid, newOwnerGuid, objectGuidsArgument));
             CheckResult(result.MethodResult);
         }
 
@@ -330,8 +330,8 @@ namespace Melnotro.ZALTEVIO.Clients
                 VaultRequestOption.IncludeAllChildObjects,
             };
             var request = new VaultService.GetALU_OperationsRequest(VaultApiVersion, string.Empty, string.Empty, options, SessionId);
-            var response = await CreateClient().UsingAsync(_ =>
-                _.GetALU_OperationsAsync(request));
+            var response = await CreateClient().UsingAsync(c =>
+                c.GetALU_OperationsAsync(request));
             CheckResult(response.MethodResult);
             var fullResult = response.Records;
             // Both MoreDataAvailable and a non-empty cursor are required. Records from each page
@@ -339,8 +339,8 @@ namespace Melnotro.ZALTEVIO.Clients
             while (response.MethodResult.MoreDataAvailable && !string.IsNullOrEmpty(response.MethodResult.OutputCursor))
             {
                 request = new VaultService.GetALU_OperationsRequest(VaultApiVersion, string.Empty, response.MethodResult.OutputCursor, options, SessionId);
-                response = await CreateClient().UsingAsync(_ =>
-                    _.GetALU_OperationsAsync(request));
+                response = await CreateClient().UsingAsync(c =>
+                    c.GetALU_OperationsAsync(request));
                 CheckResult(response.MethodResult);
                 fullResult.AddRange(response.Records);
             }
@@ -354,7 +354,7 @@ namespace Melnotro.ZALTEVIO.Clients
         public VaultInfo GetVaultInfo()
         {
             var request = new VaultService.GetALU_VaultRecordRequest(VaultApiVersion, SessionId);
-            var response = CreateClient().UsingAsync(_ => _.GetALU_VaultRecordAsync(request));
+            var response = CreateClient().UsingAsync(c => c.GetALU_VaultRecordAsync(request));
             // This blocks the calling thread until the service answers. Calling it from a context
             // with a single-threaded synchronization context can deadlock if the awaited call
             // needs that context to resume.
@@ -394,8 +394,8 @@ namespace Melnotro.ZALTEVIO.Clients
                 // SupportOwnerAclType.
                 var options = EnsureOptionsAdded(null, VaultRequestOption.SupportOwnerAclType);
                 var request = new VaultService.GetALU_ComponentsRequest(VaultApiVersion, filter, inputCursor, options, SessionId);
-                var response = await CreateClient().UsingAsync(_ =>
-                    _.GetALU_ComponentsAsync(request));
+                var response = await CreateClient().UsingAsync(c =>
+                    c.GetALU_ComponentsAsync(request));
                 CheckResult(response.MethodResult);
                 allComponents.AddRange(response.Records);
                 inputCursor = response.MethodResult.OutputCursor;
@@ -422,8 +422,8 @@ namespace Melnotro.ZALTEVIO.Clients
             });
             // System folders are included in the index update for every call.
             var options = new VaultService._StringList { "IncludeSystemFolders=True" };
-            var resultList = await CreateClient().UsingAsync(_ =>
-                _.UpdateALU_InternalIndexesAsync(VaultApiVersion, theList, options, SessionId));
+            var resultList = await CreateClient().UsingAsync(c =>
+                c.UpdateALU_InternalIndexesAsync(VaultApiVersion, theList, options, SessionId));
             var result = new List<VaultEditResult>();
             // Results are returned to the caller unchecked. Each VaultEditResult must be inspected
             // for failure, because none is thrown here.
@@ -498,8 +498,8 @@ namespace Melnotro.ZALTEVIO.Clients
 
         public async Task<VaultService.ALU_AsyncScriptTask> GetAsyncScriptTaskAsync(string taskGuid)
         {
-            var response = await CreateClient().UsingAsync(_ =>
-                _.GetALU_AsyncScriptTaskAsync(VaultApiVersion, SessionId, taskGuid)
+            var response = await CreateClient().UsingAsync(c =>
+                c.GetALU_AsyncScriptTaskAsync(VaultApiVersion, SessionId, taskGuid)
             );
             // The task record is returned as is. A failed script is detected with
             // IsAsyncScriptTaskSucceeded.
@@ -531,8 +531,8 @@ namespace Melnotro.ZALTEVIO.Clients
         public async Task<VaultService.ALU_SearchResult> AluSearchVaultAsync(string query, VaultService.ALU_SearchScope searchScope)
         {
             // This search always runs with an empty option list.
-            var response = await CreateClient().UsingAsync(_ =>
-                _.ALU_SearchVaultAsync(VaultApiVersion, new VaultService._StringList(), query, searchScope, SessionId)
+            var response = await CreateClient().UsingAsync(c =>
+                c.ALU_SearchVaultAsync(VaultApiVersion, new VaultService._StringList(), query, searchScope, SessionId)
             );
             return response.MethodResult;
         }
@@ -542,7 +542,7 @@ namespace Melnotro.ZALTEVIO.Clients
             // ACL entries are always left out and child objects included. The caller cannot change
             // these options.
             var options = new VaultService._StringList { "ExcludeACLEntries=True", "IncludeAllChildObjects=True" };
-            var response = await CreateClient().UsingAsync(_ => _.ALU_RawSearchVaultAsync(VaultApiVersion, options, searchParam, SessionId));
+            var response = await CreateClient().UsingAsync(c => c.ALU_RawSearchVaultAsync(VaultApiVersion, options, searchParam, SessionId));
             return response.MethodResult;
         }
 
@@ -550,8 +550,8 @@ namespace Melnotro.ZALTEVIO.Clients
         {
             // This uses the same fixed options as the raw search.
             var options = new VaultService._StringList { "ExcludeACLEntries=True", "IncludeAllChildObjects=True" };
-            var response = await CreateClient().UsingAsync(_ =>
-                _.ALU_RawSearchVaultParametersAsync(VaultApiVersion, options, searchParam, SessionId)
+            var response = await CreateClient().UsingAsync(c =>
+                c.ALU_RawSearchVaultParametersAsync(VaultApiVersion, options, searchParam, SessionId)
             );
             return response.MethodResult;
         }
@@ -570,8 +570,8 @@ namespace Melnotro.ZALTEVIO.Clients
             do
             {
                 var request = new VaultService.GetALU_ParametersMetadataRequest(VaultApiVersion, filter, cursor, options, string.Empty, SessionId);
-                response = await CreateClient().UsingAsync(_ =>
-                    _.GetALU_ParametersMetadataAsync(request)
+                response = await CreateClient().UsingAsync(c =>
+                    c.GetALU_ParametersMetadataAsync(request)
                 );
                 CheckResult(response.MethodResult);
 
@@ -598,7 +598,7 @@ namespace Melnotro.ZALTEVIO.Clients
             do
             {
                 var request = new VaultService.GetALU_TagsRequest(VaultApiVersion, filter, cursor, options, SessionId);
-                var response = await CreateClient().UsingAsync(_ => _.GetALU_TagsAsync(request));
+                var response = await CreateClient().UsingAsync(c => c.GetALU_TagsAsync(request));
                 CheckResult(response.MethodResult);
 
                 // Pages follow the reply's output cursor, and the records of all pages are gathered.
