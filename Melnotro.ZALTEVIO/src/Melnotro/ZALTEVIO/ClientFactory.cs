@@ -144,6 +144,9 @@ namespace Melnotro.ZALTEVIO
         {
             // Building the EndpointAddress throws if serviceUrl is null.
             var endpointAddress = new EndpointAddress(serviceUrl);
+            // Behaviors count in the key by instance, so a lazy sequence is read once here; both
+            // caches then key on, and the endpoint holds, the same instances.
+            endpointBehaviors = endpointBehaviors?.ToList();
 
             // The endpoint comes from a cache keyed on channel type, URL, behavior instances,
             // transfer mode and timeout; a binding passed on a later call with the same key is

@@ -101,9 +101,8 @@ public sealed class AdvancedSecurityAccessChecker : IAdvancedSecurityAccessCheck
             return false;
         }
 
-        var groupAcl = result.QueryAccessListResponse1.QueryResult.Records.FirstOrDefault(x => x is { TrusteeType: TACLTrusteeType.ttGroup, AccessRights: 1 });
         // Any granting group record counts; one group grant can override an organization denial.
-        return groupAcl is { AccessRights: 1 };
+        return result.QueryAccessListResponse1.QueryResult.Records.Any(x => x is { TrusteeType: TACLTrusteeType.ttGroup, AccessRights: 1 });
     }
 
     private static ICollection<string> GetUserGroupIds(IDSUser user)

@@ -451,13 +451,10 @@ namespace Melnotro.ZALTEVIO.Clients
             {
                 ThrowExceptionForResult(response.MethodResult);
             }
-            // Only one GUID was sent, so the first row is the one read here. A failed row is
-            // passed to ProcessAluResultException before its URL is read.
+            // Only one GUID was sent, so the first row is the one read here. ProcessAluResultException
+            // throws for a failed row before its URL is read.
             var row = response.MethodResult.Results[0];
-            if (!row.Success)
-            {
-                ProcessAluResultException(row);
-            }
+            ProcessAluResultException(row);
             return row.URL;
         }
 
