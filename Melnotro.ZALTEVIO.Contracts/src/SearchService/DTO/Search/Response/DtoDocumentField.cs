@@ -13,18 +13,18 @@ namespace Melnotro.ZALTEVIO.Contracts.SearchService.DTO.Search.Response
         /// Every typed overload below funnels into this one, so Value always ends up stored as a
         /// string.
         /// </summary>
-        public DtoDocumentField(string name, string value, DtoFieldType filedType = DtoFieldType.TextType)
+        public DtoDocumentField(string name, string value, DtoFieldType fieldType = DtoFieldType.TextType)
         {
             Name = name;
             Value = value;
-            FieldType = filedType;
+            FieldType = fieldType;
         }
 
         /// <summary>
         /// Uses int.ToString(), which follows the current culture.
         /// </summary>
-        public DtoDocumentField(string name, int value, DtoFieldType filedType = DtoFieldType.TextType)
-            : this(name, value.ToString(), filedType)
+        public DtoDocumentField(string name, int value, DtoFieldType fieldType = DtoFieldType.TextType)
+            : this(name, value.ToString(), fieldType)
         {}
 
         /// <summary>
@@ -32,16 +32,16 @@ namespace Melnotro.ZALTEVIO.Contracts.SearchService.DTO.Search.Response
         /// of days and times become fractions of a day. The number is then formatted with the
         /// current culture.
         /// </summary>
-        public DtoDocumentField(string name, System.DateTime value, DtoFieldType filedType = DtoFieldType.TextType)
-            : this(name, value.ToOADate().ToString(), filedType)
+        public DtoDocumentField(string name, System.DateTime value, DtoFieldType fieldType = DtoFieldType.TextType)
+            : this(name, value.ToOADate().ToString(), fieldType)
         {}
 
         /// <summary>
         /// Convert.ToString also uses the current culture, so a receiver on another culture may
         /// read a different decimal separator.
         /// </summary>
-        public DtoDocumentField(string name, double value, DtoFieldType filedType = DtoFieldType.TextType)
-            : this(name, System.Convert.ToString(value), filedType)
+        public DtoDocumentField(string name, double value, DtoFieldType fieldType = DtoFieldType.TextType)
+            : this(name, System.Convert.ToString(value), fieldType)
         {}
 
         public string Name { get; set; }
