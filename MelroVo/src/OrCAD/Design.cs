@@ -19,7 +19,7 @@ namespace MelroVo.OrCAD
             if (!(other is Design otherDesign))
                 return false;
             // The same instance matches once the base comparison has passed.
-            if ((object)otherDesign == this)
+            if (otherDesign == this)
                 return true;
             if (otherDesign.Schematics.Count != Schematics.Count)
                 return false;

@@ -52,7 +52,7 @@ public static class RestHttpExtensions
     {
         // Forwards with a null request timeout, so the client gets whatever default the newer
         // library applies.
-        return services.AddRestHttpClient<TService, TSettings>(serviceUrl, apiVersion, (TimeSpan?)null);
+        return services.AddRestHttpClient<TService, TSettings>(serviceUrl, apiVersion, null);
     }
 
     [Obsolete("Use Melnotro.Rest.Http.DependencyInjection.ServiceCollectionExtensions.AddRestHttpClient instead.")]
@@ -74,7 +74,7 @@ public static class RestHttpExtensions
         where TImplementation : RestHttpClient, TService
         where TSettings : RestHttpClientSettings, new()
     {
-        return Melnotro.Rest.Http.DependencyInjection.ServiceCollectionExtensions.AddRestHttpClient<TService, TImplementation, TSettings>(services, serviceUrl, apiVersion, (TimeSpan?)null);
+        return Melnotro.Rest.Http.DependencyInjection.ServiceCollectionExtensions.AddRestHttpClient<TService, TImplementation, TSettings>(services, serviceUrl, apiVersion, null);
     }
 
     [Obsolete("Use Melnotro.Rest.Http.DependencyInjection.ServiceCollectionExtensions.AddRestHttpClient instead.")]

@@ -83,7 +83,7 @@ namespace Melnotro.ZALTEVIO.Clients
                 AddToMemCache(key, objOrTask, expirationTimeout);
             }
 
-            return (TResult)objOrTask;
+            return objOrTask;
         }
 
         /// <summary>
