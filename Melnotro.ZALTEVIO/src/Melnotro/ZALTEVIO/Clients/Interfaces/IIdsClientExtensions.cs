@@ -28,7 +28,7 @@ public static class IIDSClientExtensions
     /// starts empty and carries on from each page's RecordLocator. An empty organization still
     /// returns an empty list.
     /// </summary>
-    public static async Task<IDSUserList> GetAllUsersAsync(this IIdsUserDataProvider client, string organizationId, int batchSize = 500)
+    public static async Task<IDSUserList> GetAllUsersAsync(this IIdsUserDataProvider client, string organizationId, int batchSize = IDSClientExtensions.MaxBatchSize)
     {
         var locator = string.Empty;
         IDSQueryUsers result = null;
