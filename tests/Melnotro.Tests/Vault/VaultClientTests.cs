@@ -200,6 +200,7 @@ namespace Melnotro.Tests.Vault
             public int Calls;
             protected override string GetMemCacheRegion() => "D";
             public int Twice(int x) { Calls++; return 2 * x; }
+            public string Missing() => null;
             public List<string> Names(List<object> keys) { Calls += keys.Count; return keys.Select(k => "n" + k).ToList(); }
         }
 
@@ -213,6 +214,7 @@ namespace Melnotro.Tests.Vault
             x = 2;
             Assert.Equal(4, client.ExecuteWithMemCache(c => c.Twice(x)));
             Assert.Equal(2, client.Calls);
+            Assert.Null(client.ExecuteWithMemCache(c => c.Missing()));
 
             var names = client.ExecuteWithMemCache(new List<object> { "a", "b" }, n => ((string)n).Substring(1), (c, keys) => c.Names(keys));
             Assert.Equal(new[] { "na", "nb" }, names);

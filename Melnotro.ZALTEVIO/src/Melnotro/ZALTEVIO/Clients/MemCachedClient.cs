@@ -63,8 +63,8 @@ namespace Melnotro.ZALTEVIO.Clients
             // Тип возвращаемого значения меняется в зависимости от вида функции (синхронная, асинхронная) иначе тоже записываем в кеш нужное нам
             // если возвращаемый объект - объект содержит Task необходимо отловить в ContinueWith и добавить результат Result
             var objOrTask = DoExecuteFunc(modifiedExpr);
-            // A null result throws here, before anything is cached.
-            var objOrTaskType = objOrTask.GetType();
+            // A null result has no type; it is stored like any other value and still counts as a miss.
+            var objOrTaskType = objOrTask?.GetType();
 
             // если тип возвращаемого объекта - Task (an async method's task is of a type derived from Task<T>)...
             if (typeof(Task).IsAssignableFrom(objOrTaskType))
