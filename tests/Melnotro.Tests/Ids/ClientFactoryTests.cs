@@ -13,12 +13,14 @@ namespace Melnotro.Tests.Ids
     {
         private static readonly Uri Url = new Uri("http://127.0.0.1:1/IDSService/");
 
+        private static readonly BasicHttpBinding Binding = ClientUtils.CreateClientBinding(Url);
+
         private static ChannelFactory<IIDSService> Factory(TransferMode mode, int? minutes, params IEndpointBehavior[] behaviors)
-            => ClientFactory.GetChannelFactory<IIDSService>(ClientUtils.CreateClientBinding(Url), Url, behaviors, mode,
+            => ClientFactory.GetChannelFactory<IIDSService>(Binding, Url, behaviors, mode,
                 minutes == null ? null : TimeSpan.FromMinutes(minutes.Value));
 
         [Fact]
-        public void ChannelFactories_AreSharedPerChannelUrlBehaviorInstancesModeAndTimeout()
+        public void ChannelFactories_AreSharedPerChannelUrlBindingBehaviorInstancesModeAndTimeout()
         {
             var behavior = new FaultFormattingBehavior();
             var first = Factory(TransferMode.Buffered, 1, behavior);
@@ -28,6 +30,8 @@ namespace Melnotro.Tests.Ids
             Assert.NotSame(first, Factory(TransferMode.Buffered, 2, behavior));
             Assert.NotSame(first, Factory(TransferMode.Streamed, 1, behavior));
             Assert.NotSame(first, Factory(TransferMode.Buffered, 1));
+            var other = new BasicHttpBinding { MaxReceivedMessageSize = 1 };
+            Assert.Same(other, ClientFactory.GetChannelFactory<IIDSService>(other, Url, new[] { behavior }, TransferMode.Buffered, TimeSpan.FromMinutes(1)).Endpoint.Binding);
             Assert.Contains(first.Endpoint.EndpointBehaviors, b => b is FaultFormattingBehavior);
         }
 

@@ -148,9 +148,8 @@ namespace Melnotro.ZALTEVIO
             // caches then key on, and the endpoint holds, the same instances.
             endpointBehaviors = endpointBehaviors?.ToList();
 
-            // The endpoint comes from a cache keyed on channel type, URL, behavior instances,
-            // transfer mode and timeout; a binding passed on a later call with the same key is
-            // ignored and the first one cached is reused.
+            // The endpoint comes from a cache keyed on channel type, URL, binding and behavior
+            // instances, transfer mode and timeout, so a later call with another binding gets its own.
             ServiceEndpoint serviceEndpoint = GetServiceEndpoint<TChannel>(binding, endpointAddress, endpointBehaviors, transferMode, timeout);
             // The factory cache uses the same key, so a cached factory always wraps the endpoint
             // built for that key, unless that endpoint was evicted and rebuilt separately.
@@ -362,16 +361,16 @@ namespace Melnotro.ZALTEVIO
             TimeSpan? timeout)
             where TClient : ICommunicationObject
         {
-            // This binding is used for the proxy setup below; the factory's endpoint reuses it
-            // only when the cache has no entry for the key yet.
+            // This binding is used for the proxy setup below; it is part of the cache key, so the
+            // factory's endpoint is built from it.
             var binding = ClientUtils.CreateClientBinding(serviceUrl, timeout);
             if (transferMode != TransferMode.Buffered)
             {
                 ClientUtils.SetBindingForLargeRequest(binding, transferMode);
             }
 
-            // Proxy settings are applied to the binding afterwards, so they reach the factory only
-            // if its endpoint was just built from this same binding instance.
+            // Proxy settings are applied to the binding afterwards; they reach the factory through
+            // its endpoint, which holds this same binding instance.
             var channelFactory = GetChannelFactory<TChannel>(binding, serviceUrl, endpointBehaviors, transferMode, timeout);
 
             // TClient must have a public constructor that takes the ChannelFactory; if it doesn't,
@@ -388,9 +387,8 @@ namespace Melnotro.ZALTEVIO
             TransferMode transferMode,
             TimeSpan? timeout)
         {
-            // The cache key is built from the endpoint's address, not from the binding, so two
-            // different bindings to one URL share a factory.
-            var key = GetCacheKey(typeof(TChannel), serviceEndpoint.Address.Uri, endpointBehaviors, transferMode, timeout);
+            // The cache key is built from the endpoint's address and binding, as the endpoint's was.
+            var key = GetCacheKey(typeof(TChannel), serviceEndpoint.Address.Uri, serviceEndpoint.Binding, endpointBehaviors, transferMode, timeout);
             return ChannelFactoryCache.GetOrCreate(key, cacheEntry =>
             {
                 // The size of 1 is required: with a SizeLimit set, MemoryCache throws on any entry
@@ -409,7 +407,7 @@ namespace Melnotro.ZALTEVIO
             TransferMode transferMode,
             TimeSpan? timeout)
         {
-            var key = GetCacheKey(typeof(TChannel), endpointAddress.Uri, endpointBehaviors, transferMode, timeout);
+            var key = GetCacheKey(typeof(TChannel), endpointAddress.Uri, binding, endpointBehaviors, transferMode, timeout);
             return ServiceEndpointCache.GetOrCreate(key, cacheEntry =>
             {
                 cacheEntry.SetSize(1);
@@ -462,12 +460,12 @@ namespace Melnotro.ZALTEVIO
         /// Behaviors count in the key by short type name and instance, in order; each distinct
         /// instance gets its own number, so two different instances of one type produce different keys.
         /// </summary>
-        private static Tuple<Type, Uri, string, TransferMode, TimeSpan?> GetCacheKey(Type channelType, Uri serviceEndpointUrl, IEnumerable<IEndpointBehavior> endpointBehaviors, TransferMode transferMode, TimeSpan? timeout)
+        private static Tuple<Type, Uri, Binding, string, TransferMode, TimeSpan?> GetCacheKey(Type channelType, Uri serviceEndpointUrl, Binding binding, IEnumerable<IEndpointBehavior> endpointBehaviors, TransferMode transferMode, TimeSpan? timeout)
         {
             // For example, behaviors of types A and B give "A#1_B#2", with one number per instance,
             // and null or empty behaviors give an empty string.
             var endpointBehaviorString = string.Join("_", endpointBehaviors?.Select(b => b.GetType().Name + "#" + BehaviorIds.GetValue(b, _ => Interlocked.Increment(ref behaviorIdCounter))) ?? Array.Empty<string>());
-            return Tuple.Create(channelType, serviceEndpointUrl, endpointBehaviorString, transferMode, timeout);
+            return Tuple.Create(channelType, serviceEndpointUrl, binding, endpointBehaviorString, transferMode, timeout);
         }
     }
 }
