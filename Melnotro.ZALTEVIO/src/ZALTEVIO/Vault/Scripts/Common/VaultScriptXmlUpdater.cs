@@ -60,9 +60,9 @@ namespace ZALTEVIO.Vault.Scripts.Common
         {
             HashSet<string> ignoredItemNodesXpath = new HashSet<string>();
            
-            // Get commands from ExecuteScript mode. If it fails, then it looks to see if the file is a Command Script.
-            var commandNodes = xmlDoc.SelectNodes("/ExecuteScript/AtomicGroups/item/Commands") ??
-                               xmlDoc.SelectNodes("/");
+            // Get commands from ExecuteScript mode. If it finds none, then it looks to see if the file is a Command Script.
+            var commandNodes = xmlDoc.SelectNodes("/ExecuteScript/AtomicGroups/item/Commands") is { Count: > 0 } executeScriptCommandNodes ?
+                               executeScriptCommandNodes : xmlDoc.SelectNodes("/");
 
             if (commandNodes != null)
             {
